@@ -1,0 +1,35 @@
+namespace GarvoNo {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jamfsoftware.com/RENLEMEXMessage")]
+    public partial class CheckForTasksRequest {
+        
+        private bool mdmProfileDetectedField;
+        
+        private bool mdmProfileDetectedFieldSpecified;
+        
+        public bool mdmProfileDetected {
+            get {
+                return this.mdmProfileDetectedField;
+            }
+            set {
+                this.mdmProfileDetectedField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool mdmProfileDetectedSpecified {
+            get {
+                return this.mdmProfileDetectedFieldSpecified;
+            }
+            set {
+                this.mdmProfileDetectedFieldSpecified = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+namespace GarvoNo {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/RENLEMEXMessage")]
+    public enum FileVault2State {
+        
+        unencrypted,
+        
+        ineligible,
+        
+        unknown,
+        
+        decrypted,
+        
+        decrypting,
+        
+        encrypted,
+        
+        encrypting,
+
+        restart_needed,
+    }
+}

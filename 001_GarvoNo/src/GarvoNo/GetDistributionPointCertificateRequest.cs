@@ -1,0 +1,23 @@
+namespace GarvoNo {
+    using System;
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.jamfsoftware.com/RENLEMEXMessage")]
+    public partial class GetDistributionPointCertificateRequest {
+        
+        private int distributionPointIdField;
+        
+        public int distributionPointId {
+            get {
+                return this.distributionPointIdField;
+            }
+            set {
+                this.distributionPointIdField = value;
+            }
+        }
+    }
+}

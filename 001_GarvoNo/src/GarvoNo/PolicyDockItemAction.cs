@@ -1,0 +1,17 @@
+namespace GarvoNo {
+    using System.Xml.Serialization;
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/RENLEMEXMessage")]
+    public enum PolicyDockItemAction {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Add To Beginning")]
+        AddToBeginning,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("Add To End")]
+        AddToEnd,
+        
+        Remove,
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Collections;
+
+namespace ReconApplication
+{
+	/// <summary>
+	/// Definition for a ReconSearchPathFile xml doc
+	/// This does not download the file from a server - that is handled in the 
+	/// compareExtensionAttributes.cs file, as that's the only place the search
+	/// paths are used
+	/// </summary>
+	public class SearchPath
+	{
+        const string badChar1 = @"\/";
+        
+        /// <summary>
+		/// Structure for storage of a search path and its scope
+		/// No properties because this is only used internally to this reconext
+		/// </summary>
+		private string scope;
+		private string path;
+        private string platform;
+		
+		public string getScope()
+		{
+			return this.scope;
+		}
+		
+		public string getPath()
+		{
+			if(path.EndsWith(badChar1))
+			{
+                path = path.Remove(path.Length - 2);
+			}
+			else if (path.EndsWith("\\") || path.EndsWith("/"))
+            {
+                path = path.Remove(path.Length - 1);
+            }
+			
+			if (path.EndsWith(":"))
+			{
+				path = path + "\\";
+			}
+			return this.path;
+		}
+        
+        public string getPlatform()
+        {
+            return this.platform;
+        }
+        
+        public SearchPath(string inScope, string inPath, string inPlatform)
+        {
+            this.scope = inScope;
+            this.path = inPath;
+            this.platform = inPlatform;
+        }
+        
+        public void removeStartingHyphen()
+        {
+            this.path = path.Substring(1);
+        }
+
+        /// <summary>
+        /// Goes though the searchpath structure list (possibly list multiple search path objects 'boot level', 'user level')
+        /// if an overlap is found (searchpath1 (boot level) = "C:\" and searchpath2 (User level) = "C:\Documents and Settings\user\Desktop")
+        /// Then remove that path from the list.  This is called in getRemoteExtensionStat() 
+        /// when the paths have been pulled from lookup.
+        /// </summary>
+        /// <param name="inSearchPathsList"></param> 
+        /// <returns></returns>
+        public static ArrayList cleanseSearchPath(ArrayList inSearchPathsList)
+        {
+            ArrayList rejectSearchPaths = new ArrayList();
+            foreach (SearchPath searchPath1 in inSearchPathsList)
+            {
+                string path1 = searchPath1.getPath().ToUpper();
+                foreach (SearchPath searchPath2 in inSearchPathsList)
+                {
+                    string path2 = searchPath2.getPath().ToUpper();
+                    if (inSearchPathsList.IndexOf(searchPath1) != inSearchPathsList.IndexOf(searchPath2))
+                    {
+                        if (path1.Contains(path2))
+                        {
+                            rejectSearchPaths.Add(searchPath1);
+                        }
+                        else if (path2.Contains(path1) && !rejectSearchPaths.Contains(searchPath2))
+                        {
+                            rejectSearchPaths.Add(searchPath2);
+                        }
+                    }
+                }
+
+            }
+            foreach (SearchPath searchPath in rejectSearchPaths)
+            {
+                inSearchPathsList.Remove(searchPath);
+            }
+            return inSearchPathsList;
+        }
+	}
+}

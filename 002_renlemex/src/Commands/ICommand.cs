@@ -1,0 +1,9 @@
+namespace renlemex.Commands {
+    public interface ICommand {
+        /// <summary>
+        /// Arguments arrive here because Execute takes no parameters.
+        /// </summary>
+        void ParseArguments(string[] args);
+        void Execute();
+    }
+}

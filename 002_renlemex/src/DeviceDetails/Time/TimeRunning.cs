@@ -1,0 +1,35 @@
+using System;
+using System.Diagnostics;
+
+namespace renlemex.DeviceDetails.Time
+{
+    /// <summary>
+    /// Records the process start second and the current second.
+    /// </summary>
+    public class TimeRunning
+    {
+        //-- Accessors
+        public Process CurrentTime { get; set; }
+        public Int32 StartedAt { get; set; }
+        public Int32 EndedAt { get; set; }
+
+        //-- Constructors
+        public TimeRunning()
+        {
+            StartedAt = 0;
+            EndedAt = 0;
+        }
+
+        /// <summary>
+        /// Sets the amount of time the current process has been running.
+        /// </summary>
+        public void RunTimer()
+        {
+            CurrentTime = Process.GetCurrentProcess();
+            // Only the seconds component (0-59) is kept, so the two values cannot give an elapsed
+            // time across a minute boundary.
+            StartedAt = CurrentTime.StartTime.Second;
+            EndedAt = DateTime.Now.Second;
+        }
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Management;
+using System.Linq;
+
+namespace renlemex.WMIQuery
+{
+    /// <summary>
+    /// Returns one Win32_PhysicalMemory instance per installed memory module.
+    /// PhysicalMemoryArrayQuery gives the slot and capacity totals.
+    /// </summary>
+    public class PhysicalMemoryQuery : IManagementQuery
+    {
+        public ManagementScope Scope { get; set; }
+
+        public ObjectQuery ObjectQuery { get; set; }
+
+        public ManagementObjectSearcher ObjectSearcher { get; set; }
+
+        public ManagementObjectCollection ObjectCollection { get; set; }
+
+        public PhysicalMemoryQuery()
+        {
+            Scope = new ManagementScope(@"\");
+            ObjectQuery = new ObjectQuery("select * from Win32_PhysicalMemory");
+            ObjectSearcher = new ManagementObjectSearcher(Scope, ObjectQuery);
+        }
+
+        public ManagementObjectCollection GetObjectCollection()
+        {
+            // Each call runs the query again, and ObjectCollection keeps only the latest result.
+            return ObjectCollection = ObjectSearcher.Get();
+        }
+
+        public ManagementObjectCollection GetObjectCollection(ManagementObject ObjectToSearchFor)
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
