@@ -25,6 +25,7 @@ class Program
             catch (Exception ex)
             {
                 Console.WriteLine("There was an unexpected error parsing the arguments!\r\n" + ex.ToString());
+                return;
             }
 
             try

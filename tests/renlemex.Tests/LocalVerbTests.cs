@@ -1,0 +1,87 @@
+using System;
+using System.IO;
+using renlemex.Commands;
+using renlemex.RENLEMEXUtils;
+using Xunit;
+
+namespace renlemex.Tests
+{
+    [Collection("renlemex")]
+    public class LocalVerbTests
+    {
+        public LocalVerbTests()
+        {
+            Assert.NotNull(TestEnvironment.AllUsersProfile);
+        }
+
+        private static ICommand Run(params string[] args)
+        {
+            ICommand command = CommandFactory.CommandFromArgs(args);
+            command.ParseArguments(args);
+            command.Execute();
+            return command;
+        }
+
+        [Fact]
+        public void TextVerbsPrintTheirUsageAndReturnNoCommand()
+        {
+            Assert.Contains("How To Use", TestEnvironment.Capture(() => Assert.Null(CommandFactory.CommandFromArgs(new string[0]))));
+            Assert.Contains("How To Use", TestEnvironment.Capture(() => Assert.Null(CommandFactory.CommandFromArgs(new[] { "nosuchverb" }))));
+            Assert.Contains("renlemex help <verb>", TestEnvironment.Capture(() => Assert.Null(CommandFactory.CommandFromArgs(new[] { "help" }))));
+            Assert.Contains("renlemex createConf [-url", TestEnvironment.Capture(() => Assert.Null(CommandFactory.CommandFromArgs(new[] { "help", "createConf" }))));
+            Assert.Contains("RENLEMEX Software Version", TestEnvironment.Capture(() => Assert.Null(CommandFactory.CommandFromArgs(new[] { "version" }))));
+        }
+
+        [Fact]
+        public void AboutPrintsTheToolAndItsVersion()
+        {
+            Assert.Contains("RENLEMEX Command Line Tool", TestEnvironment.Capture(() => Run("about")));
+        }
+
+        [Fact]
+        public void CreateConfWritesTheUrlThatTheConfigReaderReadsBack()
+        {
+            TestEnvironment.Capture(() => Run("createConf", "-url", "https://host:8443/ctx", "-k"));
+            ReadRENLEMEXConfigFile config = new ReadRENLEMEXConfigFile();
+            config.ReadFromFile();
+            Assert.Equal("https://host:8443/ctx", config.CyvoriaURL);
+            Assert.True(config.AllowInvalidCertificate);
+
+            TestEnvironment.Capture(() => Run("createConf", "-server", "host", "-port", "9443", "-path", "/ctx"));
+            config.ReadFromFile();
+            Assert.Equal("https://host:9443/ctx", config.CyvoriaURL);
+            Assert.False(config.AllowInvalidCertificate);
+        }
+
+        [Fact]
+        public void CreateConfNeedsExactlyOneOfUrlAndServer()
+        {
+            TestEnvironment.Capture(() =>
+            {
+                Assert.Throws<Exception>(() => CommandFactory.CommandFromArgs(new[] { "createConf" }).ParseArguments(new[] { "createConf" }));
+                Assert.Throws<Exception>(() => new CommandCreateConf().ParseArguments(new[] { "createConf", "-url", "https://a/", "-server", "b" }));
+            });
+        }
+
+        [Fact]
+        public void BeginSwapCopiesTheUpdateFilesAndCleanupRemovesTheUpdateFolder()
+        {
+            string app = Path.Combine(TestEnvironment.AllUsersProfile, "app");
+            string update = Path.Combine(app, "bin", "Update");
+            Directory.CreateDirectory(update);
+            File.WriteAllText(Path.Combine(app, "a.txt"), "old");
+            File.WriteAllText(Path.Combine(update, "a.txt"), "new");
+
+            CommandBeginSwap swap = (CommandBeginSwap)CommandFactory.CommandFromArgs(new[] { "beginSwap" });
+            swap.RenlemexApplicationDirectory = app;
+            swap.RenlemexUpdateFolderPath = update;
+            TestEnvironment.Capture(swap.Execute);
+            Assert.Equal("new", File.ReadAllText(Path.Combine(app, "a.txt")));
+
+            CommandCleanup cleanup = (CommandCleanup)CommandFactory.CommandFromArgs(new[] { "cleanup" });
+            cleanup.RenlemexUpdateFolderPath = update;
+            TestEnvironment.Capture(cleanup.Execute);
+            Assert.False(Directory.Exists(update));
+        }
+    }
+}
