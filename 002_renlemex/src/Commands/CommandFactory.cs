@@ -23,6 +23,8 @@ namespace renlemex.Commands
                     return new CommandAbout();
                 case "createconf":
                     return new CommandCreateConf();
+                case "createschedule":
+                    return new CommandCreateSchedule();
                 case "beginswap":
                     return new CommandBeginSwap();
                 case "cleanup":
