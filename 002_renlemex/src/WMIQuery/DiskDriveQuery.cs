@@ -1,3 +1,4 @@
+using System;
 using System.Management;
 
 namespace renlemex.WMIQuery
@@ -22,6 +23,11 @@ namespace renlemex.WMIQuery
 		{
 			// Each call reruns the query and replaces ObjectCollection with fresh results.
 			return ObjectCollection = ObjectSearcher.Get();
+		}
+
+		public ManagementObjectCollection GetObjectCollection(ManagementObject ObjectToSearchFor)
+		{
+			throw new NotImplementedException();
 		}
 		#endregion
 	}

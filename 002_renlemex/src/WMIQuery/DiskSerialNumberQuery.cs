@@ -37,6 +37,11 @@ namespace renlemex.WMIQuery
 			}
 			return ObjectCollection;
 		}
+
+		public ManagementObjectCollection GetObjectCollection(ManagementObject ObjectToSearchFor)
+		{
+			throw new NotImplementedException();
+		}
 		#endregion
 	}
 }

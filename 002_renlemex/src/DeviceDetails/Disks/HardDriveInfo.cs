@@ -4,6 +4,7 @@ using renlemex.RENLEMEXUtils;
 using renlemex.WMIQuery;
 
 using GarvoNo;
+using global::GarvoNo;
 
 using log4net;
 

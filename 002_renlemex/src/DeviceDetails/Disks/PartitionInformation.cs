@@ -11,6 +11,7 @@ namespace renlemex.DeviceDetails.Disks
     using renlemex.WMIQuery;
 
     using GarvoNo;
+    using global::GarvoNo;
 
     using log4net;
 
