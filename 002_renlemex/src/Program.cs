@@ -41,6 +41,7 @@ class Program
 
     private static System.Reflection.Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
     {
+        if (!args.Name.StartsWith("log4net,")) return null;
         using (System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("renlemex.log4net.dll"))
         {
             byte[] dllAsResource = new byte[stream.Length];

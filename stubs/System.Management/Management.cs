@@ -8,6 +8,7 @@
 //       <property name="DeviceID">\\.\PHYSICALDRIVE0</property>                   (type defaults to String)
 //       <property name="Size" type="UInt64">500105249280</property>               (Boolean, UInt16, UInt32, UInt64, SInt32, ...)
 //       <property name="Caption" null="true" />
+//       <property name="IPAddress" type="String[]"><item>192.0.2.10</item></property>
 //     </object>
 //     <association class="Win32_DiskDriveToDiskPartition"
 //       antecedent="Win32_DiskDrive.DeviceID='\\.\PHYSICALDRIVE0'" dependent="Win32_DiskPartition.DeviceID='Disk #0, Partition #0'" />
@@ -237,6 +238,7 @@ namespace System.Management
                 case "uint64": return ulong.Parse(text, CultureInfo.InvariantCulture);
                 case "sint64": return long.Parse(text, CultureInfo.InvariantCulture);
                 case "real64": return double.Parse(text, CultureInfo.InvariantCulture);
+                case "string[]": return property.Elements("item").Select(i => i.Value).ToArray();
                 default: return text;
             }
         }

@@ -15,6 +15,16 @@ namespace renlemex.Tests
         {
             Directory.CreateDirectory(AllUsersProfile);
             Environment.SetEnvironmentVariable("ALLUSERSPROFILE", AllUsersProfile);
+            Environment.SetEnvironmentVariable("MONO_REGISTRY_PATH", FromRepository("tests/renlemex.Tests/registry"));
+            Environment.SetEnvironmentVariable("WMI_INSTANCE_FILE", FromRepository("tests/renlemex.Tests/wmi-instances.xml"));
+        }
+
+        /// <summary>
+        /// A path inside the repository, from the test assembly's folder (tests/renlemex.Tests/bin/Debug/net48).
+        /// </summary>
+        public static string FromRepository(string relativePath)
+        {
+            return Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../..", relativePath));
         }
 
         public static string ConfigFolder

@@ -1,5 +1,5 @@
 namespace GarvoNo {
-    // Schema types that only a choice list or an unused type names: no job builds or reads them.
+    // Schema types that only a choice list or an unused member names: no job builds or reads their members.
     public partial class SummaryActivationCode { }
     public partial class SummaryTomcatSettings { }
     public partial class SummaryClientSecuritySettings { }
@@ -31,6 +31,7 @@ namespace GarvoNo {
     public partial class ScreenShareAuthorizationRequest { }
     public partial class SubmitPolicyLogRequest { }
     public partial class VersionInfoRequest { }
-    public partial class WindowsEnrollmentRequest { }
     public partial class Receipt { }
+    public partial class ComputerInventoryResponse { }
+    public partial class ClientSitePrivilegesResponse { }
 }

@@ -25,6 +25,10 @@ namespace renlemex.Commands
                     return new CommandCreateConf();
                 case "createschedule":
                     return new CommandCreateSchedule();
+                case "recon":
+                    return new CommandRecon();
+                case "enroll":
+                    return new CommandEnroll();
                 case "beginswap":
                     return new CommandBeginSwap();
                 case "cleanup":

@@ -86,7 +86,7 @@ namespace renlemex.GarvoNo
             var content = (ResponseContent) message.content[0];
             if (content.commandData == null)
             {
-                var errorMessage = content.status.ToString();
+                var errorMessage = content.status != null ? content.status.extendedMessage : null;
                 if (string.IsNullOrEmpty(errorMessage))
                 {
                     errorMessage = "There was an error processing the Windows enrollment response from the CYVORIA";

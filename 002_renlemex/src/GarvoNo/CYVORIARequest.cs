@@ -205,10 +205,10 @@ namespace renlemex.GarvoNo
             MsgLog.Instance.ProcessDebug("<<<<<< CYVORIA Response Status: " + ((HttpWebResponse)resByteArr).StatusDescription);
 
             Stream receiveStream = resByteArr.GetResponseStream();
-            RENLEMEXMessage renlemexMessage = CyvoriaMessageHelper.loadFromXmlStream(receiveStream);
             var r = new StreamReader(receiveStream);
             var s = r.ReadToEnd();
-            MsgLog.Instance.ProcessInfo(s);
+            MsgLog.Instance.ProcessDebug("<<<<<< Data from the CYVORIA\n" + s);
+            RENLEMEXMessage renlemexMessage = CyvoriaMessageHelper.loadFromXmlStream(new MemoryStream(Encoding.UTF8.GetBytes(s)));
 
             r.Close();
             resByteArr.Close();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace renlemex.RENLEMEXUtils
 {
@@ -43,6 +44,32 @@ namespace renlemex.RENLEMEXUtils
                 + "CyvoriaPort=" + port + "\r\n"
                 + "CyvoriaContext=" + context + "\r\n"
                 + "AllowInvalidCert=" + allowInvalidCertificate + "\r\n", Encoding.UTF8);
+        }
+
+        /// <summary>
+        /// True when the server gave a URL and renlemex.conf exists with another one, or the URL
+        /// in use differs from it.
+        /// </summary>
+        public static bool ShouldUpdateCyvoriaUrl(string folder, string fileName, string currentUrl, string managedUrl)
+        {
+            if (string.IsNullOrEmpty(managedUrl) || !File.Exists(folder + fileName))
+            {
+                return false;
+            }
+
+            string configUrl;
+            ProcessRegex.GetConfigFileCyvoriaUrlAndAllowInvalidCertValues(File.ReadAllText(folder + fileName)).TryGetValue("CyvoriaUrl", out configUrl);
+            return !managedUrl.Equals(configUrl) || !managedUrl.Equals(currentUrl);
+        }
+
+        /// <summary>
+        /// Replaces the CyvoriaUrl line of renlemex.conf and keeps the other settings.
+        /// </summary>
+        public static void UpdateCyvoriaUrl(string folder, string fileName, string url)
+        {
+            string text = File.ReadAllText(folder + fileName);
+            File.WriteAllText(folder + fileName, Regex.Replace(text, "^CyvoriaUrl=.*?(\r?)$", m => "CyvoriaUrl=" + url + m.Groups[1].Value, RegexOptions.Multiline), Encoding.UTF8);
+            MsgLog.Instance.ProcessInfo("Updated the CYVORIA url in " + folder + fileName + " to " + url);
         }
     }
 }

@@ -11,6 +11,14 @@ namespace renlemex.RENLEMEXUtils
         /// Removes control characters and the white space around a value read from the system,
         /// such as a padded disk serial number; an empty result gives the default value.
         /// </summary>
+        /// <summary>
+        /// True when a debugger is attached, which turns on the extra debug output.
+        /// </summary>
+        public static bool IsDebugModeOn()
+        {
+            return System.Diagnostics.Debugger.IsAttached;
+        }
+
         public static string CleanString(string value, string defaultValue)
         {
             string cleaned = new string((value ?? "").Where(c => !char.IsControl(c)).ToArray()).Trim();

@@ -228,11 +228,9 @@ namespace renlemex.DeviceDetails.User
             {
                 foreach (ManagementObject MO in CollectionResults)
                 {
-                    // Because of how the parentheses group, the "5" test runs even when DomainRole
-                    // is null, and it throws in that case.
-                    if ((MO["DomainRole"] != null &&
-                        MO["DomainRole"].ToString().Equals("4")) ||
-                        MO["DomainRole"].ToString().Equals("5"))
+                    if (MO["DomainRole"] != null &&
+                        (MO["DomainRole"].ToString().Equals("4") ||
+                        MO["DomainRole"].ToString().Equals("5")))
                     {
                         //-- System is a domain controller, there for must collect server information
                         IsDomainController = true;

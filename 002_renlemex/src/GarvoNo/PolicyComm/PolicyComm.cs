@@ -1,0 +1,4 @@
+namespace renlemex.GarvoNo.PolicyComm
+{
+    // CommandEnroll imports this namespace; no policy communication is part of this program yet.
+}
