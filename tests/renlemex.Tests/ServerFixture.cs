@@ -34,6 +34,11 @@ namespace renlemex.Tests
             {
             }
 
+            if (line == null)
+            {
+                throw new InvalidOperationException("The server stand-in (stubs/server) did not start.");
+            }
+
             new System.Threading.Thread(() => server.StandardOutput.ReadToEnd()) { IsBackground = true }.Start();
         }
 
