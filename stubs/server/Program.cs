@@ -6,7 +6,9 @@
 //   POST /client                                        a RENLEMEXMessage: Windows enrollment (invitation code in the
 //        RENLEMEX-Invitation header; a client certificate issued from the public key, subject CN=<device UUID>),
 //        check for tasks (globalPrefs.cyvoriaUrl = its own URL), inventory collection preferences, and the
-//        computer inventory (signature checked against the enrolled key, then written to the output folder).
+//        computer inventory (signature checked against the enrolled key, then written to the output folder),
+//        and ReconApplication's sign-in (recon data request) and site list (client site privileges), both with
+//        Basic credentials checked.
 // Usage: dotnet run --project stubs/server -- <port> [user:password ...] [--site <id>=<name> ...] [--out <folder>]
 using System.Net;
 using System.Security.Cryptography;
@@ -86,8 +88,17 @@ void Handle(HttpListenerContext context)
         object item = request.commandData.Item;
         Console.WriteLine("  " + item.GetType().Name + " from " + request.uuid);
         var response = new ResponseContent { commandType = request.commandType, status = new Status { extendedMessage = "" } };
+        if ((item is CyvoriaReconDataRequest || item is ClientSitePrivilegesRequest) && !Authorized(context)) return;
         switch (item)
         {
+            case CyvoriaReconDataRequest:
+                Console.WriteLine("  signed in");
+                break;
+            case ClientSitePrivilegesRequest:
+                var siteList = new List<Site> { new Site { id = -1, name = "None" } };
+                siteList.AddRange(sites.Select(site => new Site { id = site.Key, name = site.Value }));
+                response.commandData = new ResponseCommandData { Item = new ClientSitePrivilegesResponse { sites = siteList.ToArray() } };
+                break;
             case WindowsEnrollmentRequest enrollment:
                 string invitation = context.Request.Headers["RENLEMEX-Invitation"] ?? "";
                 if (!invitations.TryGetValue(invitation, out bool multiple))

@@ -33,5 +33,4 @@ namespace GarvoNo {
     public partial class VersionInfoRequest { }
     public partial class Receipt { }
     public partial class ComputerInventoryResponse { }
-    public partial class ClientSitePrivilegesResponse { }
 }

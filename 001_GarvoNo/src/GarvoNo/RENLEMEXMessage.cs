@@ -134,4 +134,14 @@ namespace GarvoNo {
         [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")]
         public byte[] certificate { get; set; }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.vendor.example/RENLEMEXMessage")]
+    public partial class ClientSitePrivilegesResponse {
+        [System.Xml.Serialization.XmlArrayItemAttribute("site", IsNullable=false)]
+        public Site[] sites { get; set; }
+    }
 }

@@ -49,10 +49,10 @@ namespace ReconApplication.SharedClasses
             postReq.Append("\t<hide_account>false</hide_account>\n");
             postReq.Append("\t<lock_down_ssh>false</lock_down_ssh>\n");
             postReq.Append("</computer_invitation>\n");
-            string cyvoriaURL = ReconApplication.CYVORIAUrlManipulation.RemoveEndingSlash(ReconPreferences.getCyvoriaURL());
+            string cyvoriaURL = ReconApplication.SharedClasses.CYVORIAUrlManipulation.RemoveEndingSlash(ReconPreferences.getCyvoriaURL());
             string cyvoriaUserName = username;
             string cyvoriaUserPassword = ReconApplication.ReconEncryption.decryptPassword(false, passwordHash);
-            bool validCert = ReconApplication.CYVORIAInfo.getValidCertificate();
+            bool validCert = ReconApplication.SharedClasses.CYVORIAInfo.getValidCertificate();
             string postURL = cyvoriaURL + @"/CYVORIAResource/computerinvitations/id/0";
             Uri uri = new Uri(postURL);
             WebRequest req = WebRequest.Create(uri);
