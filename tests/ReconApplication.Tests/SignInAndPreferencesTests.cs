@@ -6,6 +6,7 @@ using Xunit;
 
 namespace ReconApplication.Tests
 {
+    [Collection("gui")]
     public class SignInAndPreferencesTests : IClassFixture<ServerFixture>
     {
         private readonly ServerFixture server;

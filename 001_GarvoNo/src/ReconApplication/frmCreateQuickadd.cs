@@ -328,7 +328,7 @@ namespace ReconApplication
         {
             Installer installer = null;
             Database db = null;
-            View view = null;
+            WindowsInstaller.View view = null;
             try
             {
                 // Instantiate the Windows Installer

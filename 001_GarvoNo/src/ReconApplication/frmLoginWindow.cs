@@ -12,6 +12,10 @@ namespace ReconApplication
     {
         private readonly Action<string, string> handOver;
 
+        public frmLoginWindow(frmCreateQuickadd owner) : this((username, password) => { owner.LoginUsername = username; owner.LoginPassword = password; })
+        {
+        }
+
         public frmLoginWindow(frmIntroPane owner) : this((username, password) => { owner.LoginUsername = username; owner.LoginPassword = password; })
         {
         }
@@ -25,7 +29,7 @@ namespace ReconApplication
         /// <summary>
         /// The user name stays between attempts, so a retry starts in the password box.
         /// </summary>
-        private void frmLoginWindow_Shown(object sender, EventArgs e)
+        private void frmLoginWindow_Activated(object sender, EventArgs e)
         {
             if (this.txtUsername.Text == "")
                 this.txtUsername.Focus();
@@ -117,7 +121,7 @@ namespace ReconApplication
             this.Name = "frmLoginWindow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "CYVORIA Login";
-            this.Shown += new System.EventHandler(this.frmLoginWindow_Shown);
+            this.Activated += new System.EventHandler(this.frmLoginWindow_Activated);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -7,8 +7,8 @@ using ReconApplication.SharedClasses;
 namespace ReconApplication
 {
     /// <summary>
-    /// The main window: shows the CYVORIA and the signed-in user, and opens the preferences from
-    /// its menu.
+    /// The main window: shows the CYVORIA, the signed-in user and the inventory schedule, and
+    /// opens the preferences (menu), the schedule (its label) and the QuickAdd dialog.
     /// </summary>
     public class frmReconMainWindow : Form
     {
@@ -17,13 +17,44 @@ namespace ReconApplication
         /// </summary>
         public Hashtable hshLocationTable = new Hashtable();
 
+        /// <summary>
+        /// The schedule dialog, shared with the QuickAdd dialog.
+        /// </summary>
+        public static frmCreateSchedule frmCreateScheduleInstance;
+
         public frmReconMainWindow()
         {
             this.InitializeComponent();
+            if (frmCreateScheduleInstance == null)
+                frmCreateScheduleInstance = new frmCreateSchedule();
+        }
+
+        /// <summary>
+        /// Centres the schedule label in the window after its text changed.
+        /// </summary>
+        public void centerScheduleLabel()
+        {
+            this.lblCurrentSchedule.Left = (this.ClientSize.Width - this.lblCurrentSchedule.PreferredWidth) / 2;
+            this.lblCurrentSchedule.Width = this.lblCurrentSchedule.PreferredWidth;
+        }
+
+        private void lblCurrentSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        {
+            frmCreateScheduleInstance.StartPosition = FormStartPosition.CenterParent;
+            frmCreateScheduleInstance.ShowDialog(this);
+            this.lblCurrentSchedule.Text = frmCreateSchedule.getScheduleDescription();
+            this.centerScheduleLabel();
+        }
+
+        private void btnQuickAdd_Click(object sender, EventArgs e)
+        {
+            new frmCreateQuickadd(this).ShowDialog(this);
         }
 
         private void frmReconMainWindow_Load(object sender, EventArgs e)
         {
+            this.lblCurrentSchedule.Text = frmCreateSchedule.getScheduleDescription();
+            this.centerScheduleLabel();
             this.lblServer.Text = "CYVORIA: " + ReconPreferences.getCyvoriaURL() + Environment.NewLine + "Signed in as " + CYVORIAInfo.getCYVORIAUsername();
         }
 
@@ -45,6 +76,8 @@ namespace ReconApplication
             this.mnuPreferences = new System.Windows.Forms.ToolStripMenuItem();
             this.mnuExit = new System.Windows.Forms.ToolStripMenuItem();
             this.lblServer = new System.Windows.Forms.Label();
+            this.lblCurrentSchedule = new System.Windows.Forms.LinkLabel();
+            this.btnQuickAdd = new System.Windows.Forms.Button();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -79,10 +112,29 @@ namespace ReconApplication
             this.lblServer.Name = "lblServer";
             this.lblServer.Size = new System.Drawing.Size(436, 36);
             // 
+            // lblCurrentSchedule
+            // 
+            this.lblCurrentSchedule.Location = new System.Drawing.Point(12, 90);
+            this.lblCurrentSchedule.Name = "lblCurrentSchedule";
+            this.lblCurrentSchedule.Size = new System.Drawing.Size(436, 20);
+            this.lblCurrentSchedule.TabStop = true;
+            this.lblCurrentSchedule.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.lblCurrentSchedule_LinkClicked);
+            // 
+            // btnQuickAdd
+            // 
+            this.btnQuickAdd.Location = new System.Drawing.Point(150, 130);
+            this.btnQuickAdd.Name = "btnQuickAdd";
+            this.btnQuickAdd.Size = new System.Drawing.Size(160, 30);
+            this.btnQuickAdd.Text = "Create &QuickAdd Package...";
+            this.btnQuickAdd.UseVisualStyleBackColor = true;
+            this.btnQuickAdd.Click += new System.EventHandler(this.btnQuickAdd_Click);
+            // 
             // frmReconMainWindow
             // 
             this.ClientSize = new System.Drawing.Size(460, 200);
             this.Controls.Add(this.lblServer);
+            this.Controls.Add(this.lblCurrentSchedule);
+            this.Controls.Add(this.btnQuickAdd);
             this.Controls.Add(this.menuStrip);
             this.MainMenuStrip = this.menuStrip;
             this.Name = "frmReconMainWindow";
@@ -100,5 +152,7 @@ namespace ReconApplication
         private ToolStripMenuItem mnuPreferences;
         private ToolStripMenuItem mnuExit;
         private Label lblServer;
+        public LinkLabel lblCurrentSchedule;
+        private Button btnQuickAdd;
     }
 }
