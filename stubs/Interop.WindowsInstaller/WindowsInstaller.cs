@@ -1,7 +1,7 @@
 // Stand-in for the Windows Installer automation interop (Interop.WindowsInstaller.dll, the
 // "WindowsInstaller.Installer" COM server), a Windows host service this machine lacks. It holds
 // only the declarations that ReconApplication's QuickAdd calls. Mono cannot activate COM
-// (Type.GetTypeFromProgID("WindowsInstaller.Installer") throws), so nothing here ever runs: the
+// (creating "WindowsInstaller.Installer" throws NotImplementedException), so nothing here runs: the
 // .msi edit is followed through the code, not executed. The interfaces are plain declarations
 // written from those calls.
 namespace WindowsInstaller
