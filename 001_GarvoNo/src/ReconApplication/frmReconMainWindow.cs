@@ -41,9 +41,8 @@ namespace ReconApplication
         private void lblCurrentSchedule_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             frmCreateScheduleInstance.StartPosition = FormStartPosition.CenterParent;
+            // The dialog's OK sets this label (and QuickAdd's) itself.
             frmCreateScheduleInstance.ShowDialog(this);
-            this.lblCurrentSchedule.Text = frmCreateSchedule.getScheduleDescription();
-            this.centerScheduleLabel();
         }
 
         private void btnQuickAdd_Click(object sender, EventArgs e)

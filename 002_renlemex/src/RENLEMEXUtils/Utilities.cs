@@ -8,10 +8,6 @@ namespace renlemex.RENLEMEXUtils
     public static class Utilities
     {
         /// <summary>
-        /// Removes control characters and the white space around a value read from the system,
-        /// such as a padded disk serial number; an empty result gives the default value.
-        /// </summary>
-        /// <summary>
         /// True when a debugger is attached, which turns on the extra debug output.
         /// </summary>
         public static bool IsDebugModeOn()
@@ -19,6 +15,10 @@ namespace renlemex.RENLEMEXUtils
             return System.Diagnostics.Debugger.IsAttached;
         }
 
+        /// <summary>
+        /// Removes control characters and the white space around a value read from the system,
+        /// such as a padded disk serial number; an empty result gives the default value.
+        /// </summary>
         public static string CleanString(string value, string defaultValue)
         {
             string cleaned = new string((value ?? "").Where(c => !char.IsControl(c)).ToArray()).Trim();
