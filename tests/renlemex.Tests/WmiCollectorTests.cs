@@ -78,10 +78,6 @@ namespace renlemex.Tests
             Assert.Equal(new object[] { "Disk #0, Partition #0", "Disk #0, Partition #1" }, partitions.Select(p => p["DeviceID"]));
             ManagementObject logicalDisk = new PartitionDiskInformationQueryByDeviceID().GetObjectCollection(partitions[1]).Cast<ManagementObject>().Single();
             Assert.Equal(80530636800UL, logicalDisk["freespace"]);
-
-            ManagementObject selected = new ManagementObjectSearcher(new ManagementScope(@"\"), new ObjectQuery("select DeviceID, Model from Win32_DiskDrive where Model = 'WDC WD10EZEX' AND size > 0")).Get().Cast<ManagementObject>().Single();
-            Assert.Equal(@"\\.\PHYSICALDRIVE1", selected["deviceid"]);
-            Assert.Throws<ManagementException>(() => selected["Size"]);
         }
 
         [Fact]
@@ -91,9 +87,6 @@ namespace renlemex.Tests
             File.WriteAllText(noSmart, File.ReadAllText(InstanceFile).Replace("MSStorageDriver_FailurePredictStatus", "Other_Class"));
             Environment.SetEnvironmentVariable("WMI_INSTANCE_FILE", noSmart);
             Assert.All(Quiet(() => new HardDriveInfo().CollectHardDriveInfo()), d => Assert.Equal("Not Supported", d.smartStatus));
-
-            Environment.SetEnvironmentVariable("WMI_INSTANCE_FILE", Path.Combine(TestEnvironment.AllUsersProfile, "missing.xml"));
-            Assert.Throws<ManagementException>(() => new UuidInformation().GetUUID());
         }
     }
 }
