@@ -1,4 +1,6 @@
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using ReconApplication;
 using ReconApplication.SharedClasses;
 using renlemex.Tests;
@@ -23,6 +25,26 @@ namespace ReconApplication.Tests
             ReconPreferences.setCyvoriaURL(server.Url);
             Assert.Contains("Success", CYVORIAInfo.gatherCYVORIAInfo("admin", "secret", "reconGUI", "1.0", false));
             Assert.DoesNotContain("Success", CYVORIAInfo.gatherCYVORIAInfo("admin", "wrong", "reconGUI", "1.0", false));
+
+            // Signing in through the intro pane saves the user name; its next login window starts with it.
+            ReconPreferences.setLastUsername("");
+            frmIntroPane pane = new frmIntroPane("");
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += delegate
+            {
+                frmLoginWindow login = Application.OpenForms.OfType<frmLoginWindow>().FirstOrDefault(f => f.Visible);
+                if (login == null)
+                    return;
+                login.Controls["txtUsername"].Text = "admin";
+                login.maskedPassword.Text = "secret";
+                ((Button)login.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            Application.Run(pane);
+            timer.Dispose();
+            ReconPreferences.setLastUsername("");
+            ReconPreferences.readPreferenceFile();
+            Assert.Equal("admin", new frmLoginWindow(pane).Controls["txtUsername"].Text);
         }
 
         [Fact]

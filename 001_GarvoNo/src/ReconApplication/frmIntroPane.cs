@@ -11,7 +11,8 @@ namespace ReconApplication
     /// <summary>
     /// Start-up pane: shows its message and signs in to the CYVORIA through the login window,
     /// checking the credentials off the UI thread. On success it records the session in Program
-    /// and CYVORIAInfo and closes; Cancel closes it without signing in, which ends the program.
+    /// and CYVORIAInfo, saves the user name as the preferences' last user name and closes; Cancel
+    /// closes it without signing in, which ends the program.
     /// </summary>
     public class frmIntroPane : Form
     {
@@ -58,6 +59,8 @@ namespace ReconApplication
                 Program.LoginPassword = LoginPassword;
                 CYVORIAInfo.setCYVORIAUsername(LoginUsername);
                 CYVORIAInfo.setCYVORIAPasshash(ReconEncryption.encryptPassword(LoginPassword));
+                ReconPreferences.setLastUsername(LoginUsername);
+                ReconPreferences.writePreferenceFile(true);
                 Program.IsAuthenticated = true;
                 this.Close();
             }

@@ -18,6 +18,7 @@ namespace ReconApplication
 
         public frmLoginWindow(frmIntroPane owner) : this((username, password) => { owner.LoginUsername = username; owner.LoginPassword = password; })
         {
+            this.txtUsername.Text = ReconPreferences.getLastUsername();
         }
 
         private frmLoginWindow(Action<string, string> handOver)
