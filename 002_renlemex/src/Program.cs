@@ -39,14 +39,17 @@ class Program
         }
     }
 
+    private static System.Reflection.Assembly _log4net;
+
     private static System.Reflection.Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
     {
         if (!args.Name.StartsWith("log4net,")) return null;
+        if (_log4net != null) return _log4net;
         using (System.IO.Stream stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("renlemex.log4net.dll"))
         {
             byte[] dllAsResource = new byte[stream.Length];
             stream.Read(dllAsResource, 0, dllAsResource.Length);
-            return System.Reflection.Assembly.Load(dllAsResource);
+            return _log4net = System.Reflection.Assembly.Load(dllAsResource);
         }
     }
 

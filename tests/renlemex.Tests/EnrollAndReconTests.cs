@@ -52,6 +52,22 @@ namespace renlemex.Tests
         }
 
         [Fact]
+        public void EnrollSendsAWellFormedKeyAndAcceptsAnInvalidCertificateOnlyForItsOwnRequests()
+        {
+            // The modulus is a positive DER integer: a leading zero before its top-bit-set first byte.
+            JCCKeychain keychain = new JCCKeychain();
+            byte[] modulus = keychain.GetRSACryptoServiceProvider().ExportParameters(false).Modulus;
+            int length = modulus.Length + 1;
+            string integer = "02-" + (length <= 0xFF ? "81-" + length.ToString("X2") : "82-" + (length >> 8).ToString("X2") + "-" + (length & 0xFF).ToString("X2")) + "-00-";
+            Assert.Contains(integer + BitConverter.ToString(modulus), BitConverter.ToString(Convert.FromBase64String(keychain.GetPublicKeyFromContainer())));
+
+            var config = new CyvoriaConfig("", "") { cyvoriaUrl = "https://127.0.0.1/", allowInvalidCertificate = true };
+            var request = (HttpWebRequest)new CyvoriaRequest(config).CreateRequest("https://127.0.0.1/CYVORIAResource/computerinvitations/id/0");
+            Assert.NotNull(request.ServerCertificateValidationCallback);
+            Assert.Null(ServicePointManager.ServerCertificateValidationCallback);
+        }
+
+        [Fact]
         public void ReconSendsTheInventoryWithTheOptionsGiven()
         {
             Run("enroll", "-username", "admin", "-password", "secret");

@@ -33,6 +33,15 @@ namespace renlemex.Tests
         }
 
         [Fact]
+        public void TheEmbeddedLog4netIsLoadedOnceAndOnlyForLog4net()
+        {
+            var resolve = typeof(CommandFactory).Assembly.GetType("renlemex.Program").GetMethod("CurrentDomain_AssemblyResolve", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            Func<string, object> load = name => resolve.Invoke(null, new object[] { null, new ResolveEventArgs(name) });
+            Assert.Null(load("renlemex.XmlSerializers, Version=1.0.0.0"));
+            Assert.Same(load("log4net, Version=2.0.17.0"), load("log4net, Version=2.0.17.0"));
+        }
+
+        [Fact]
         public void AboutPrintsTheToolAndItsVersion()
         {
             Assert.Contains("RENLEMEX Command Line Tool", TestEnvironment.Capture(() => Run("about")));

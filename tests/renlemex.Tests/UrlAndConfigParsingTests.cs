@@ -34,6 +34,10 @@ namespace renlemex.Tests
             Assert.Equal("h", conf["CyvoriaServer"]);
             Assert.Equal("8443", conf["CyvoriaPort"]);
             Assert.Equal("true", conf["k"]);
+
+            // An "=" in a separate value stays in the value.
+            conf = ProcessArguments.ProcessCreateConfArguments(new[] { "createConf", "-url", "https://h:8443/ctx?a=b" });
+            Assert.Equal("https://h:8443/ctx?a=b", conf["CyvoriaUrl"]);
         }
 
         [Fact]

@@ -235,6 +235,7 @@ namespace renlemex.GarvoNo
             }
             catch
             {
+                if (reader.CanSeek) reader.Position = 0;
                 sr = new StreamReader(reader);
                 errorXml = sr.ReadToEnd();
                 MsgLog.Instance.ProcessError("Failed to read the following data:\n" + errorXml);

@@ -74,7 +74,7 @@ namespace renlemex.GarvoNo
 
             if (CyvoriaConfig.allowInvalidCertificate)
             {
-                System.Net.ServicePointManager.ServerCertificateValidationCallback =
+                ((HttpWebRequest)request).ServerCertificateValidationCallback =
                     delegate { return true; };
                 request.AuthenticationLevel = System.Net.Security.AuthenticationLevel.None;
             }
@@ -145,7 +145,7 @@ namespace renlemex.GarvoNo
 
             if (CyvoriaConfig.allowInvalidCertificate)
             {
-                System.Net.ServicePointManager.ServerCertificateValidationCallback =
+                ((HttpWebRequest)request).ServerCertificateValidationCallback =
                     delegate { return true; };
                 request.AuthenticationLevel = System.Net.Security.AuthenticationLevel.None;
             }
@@ -170,7 +170,7 @@ namespace renlemex.GarvoNo
 
             if (CyvoriaConfig.allowInvalidCertificate)
             {
-                System.Net.ServicePointManager.ServerCertificateValidationCallback =
+                ((HttpWebRequest)request).ServerCertificateValidationCallback =
                     delegate { return true; };
                 request.AuthenticationLevel = System.Net.Security.AuthenticationLevel.None;
             }

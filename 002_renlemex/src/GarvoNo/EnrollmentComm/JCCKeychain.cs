@@ -71,7 +71,11 @@ namespace renlemex.GarvoNo.EnrollmentComm
 
         private static void AppendLength(ref List<byte> arrBinaryData, int nLen)
         {
-            if (nLen <= 0xFF)
+            if (nLen < 0x80)
+            {
+                arrBinaryData.Insert(0, Convert.ToByte(nLen));
+            }
+            else if (nLen <= 0xFF)
             {
                 arrBinaryData.Insert(0, Convert.ToByte(nLen));
                 arrBinaryData.Insert(0, 0x81);
@@ -84,6 +88,17 @@ namespace renlemex.GarvoNo.EnrollmentComm
             }
         }
 
+        /// <summary>
+        /// DER integers are signed, so an unsigned value whose top bit is set gets a leading zero byte.
+        /// </summary>
+        private static byte[] AsPositiveInteger(byte[] value)
+        {
+            if (value[0] < 0x80) return value;
+            byte[] positive = new byte[value.Length + 1];
+            value.CopyTo(positive, 1);
+            return positive;
+        }
+
         private List<byte> BuildPublicKey(RSACryptoServiceProvider rsa)
         {
             byte[] pbSeq = new byte[15] { 0x30, 0x0D, 0x06, 0x09, 0x2A, 0x86, 0x48, 0x86, 0xF7, 0x0D, 0x01, 0x01, 0x01, 0x05, 0x00 };
@@ -93,6 +108,7 @@ namespace renlemex.GarvoNo.EnrollmentComm
 
 
             RSAParameters R = rsa.ExportParameters(false);
+            R.Modulus = AsPositiveInteger(R.Modulus);
             List<byte> lstKey = new List<byte>();
             lstKey.InsertRange(0, R.Exponent);
             lstKey.Insert(0, (byte)lstKey.Count);
@@ -117,6 +133,13 @@ namespace renlemex.GarvoNo.EnrollmentComm
             byte bSeq = 0x30;
 
             RSAParameters R = rsa.ExportParameters(true);
+            R.Modulus = AsPositiveInteger(R.Modulus);
+            R.D = AsPositiveInteger(R.D);
+            R.P = AsPositiveInteger(R.P);
+            R.Q = AsPositiveInteger(R.Q);
+            R.DP = AsPositiveInteger(R.DP);
+            R.DQ = AsPositiveInteger(R.DQ);
+            R.InverseQ = AsPositiveInteger(R.InverseQ);
             List<byte> lstKey = new List<byte>();
             lstKey.InsertRange(0, R.InverseQ);
             AppendLength(ref lstKey, R.InverseQ.Length);

@@ -20,7 +20,7 @@ namespace renlemex.RENLEMEXUtils.CommandLineUtilities
             Parameters = new StringDictionary();
             // The split is capped at three parts, so an "=" inside a value survives. "-a" gives
             // ["", "a"], "-a=b=c" gives ["", "a", "b=c"], and a bare word gives one part.
-            Regex Spliter = new Regex(@"^-{1,2}|=",
+            Regex Spliter = new Regex(@"^-{1,2}|(?<=^-{1,2}[^=]*)=",
                 RegexOptions.IgnoreCase | RegexOptions.Compiled);
 
             // Removes one optional quote character, either kind, from each end: "'x y'" becomes "x
