@@ -85,7 +85,7 @@ namespace System.Management
         internal ManagementObject(string className, Dictionary<string, object> properties) : base(className, properties) { }
     }
 
-    public class ManagementObjectCollection : IEnumerable
+    public class ManagementObjectCollection : IEnumerable, IDisposable
     {
         private readonly Func<List<ManagementObject>> run;
         private List<ManagementObject> results;
@@ -108,6 +108,11 @@ namespace System.Management
         public IEnumerator GetEnumerator()
         {
             return Results.GetEnumerator();
+        }
+
+        public void Dispose()
+        {
+            results = null;
         }
     }
 

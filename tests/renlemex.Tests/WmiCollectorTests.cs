@@ -81,6 +81,18 @@ namespace renlemex.Tests
         }
 
         [Fact]
+        public void ShortSmartNamesAndPrintServerPrintersAreCollected()
+        {
+            string other = Path.Combine(TestEnvironment.AllUsersProfile, "short-smart.xml");
+            File.WriteAllText(other, File.ReadAllText(InstanceFile)
+                .Replace(@"SCSI\Disk&amp;Ven_NVMe&amp;Prod_Samsung_SSD_970\4&amp;2a6b4f0c&amp;0&amp;000000_0", @"SCSI\Disk&amp;Ven_NVMe")
+                .Replace("<property name=\"Local\" type=\"Boolean\">true", "<property name=\"Local\" type=\"Boolean\">false"));
+            Environment.SetEnvironmentVariable("WMI_INSTANCE_FILE", other);
+            Assert.Equal("Verified healthy disks", Quiet(() => new HardDriveInfo().CollectHardDriveInfo())[0].smartStatus);
+            Assert.Equal("Network Printer", Quiet(() => new PrinterInformation().GetPrinters()).Single().location);
+        }
+
+        [Fact]
         public void MissingFileOrClassFailsAsWmiDoes()
         {
             string noSmart = Path.Combine(TestEnvironment.AllUsersProfile, "no-smart.xml");

@@ -21,8 +21,8 @@ namespace renlemex.WMIQuery
 		public ManagementObjectCollection GetObjectCollection()
 		{
 			ObjectCollection = ObjectSearcher.Get();
-			// foreach keeps the drive collection even though the loop reassigns ObjectCollection.
-			// With no loaded drive, the drive list is returned.
+			// The first drive with media loaded gives the result. With no loaded drive, the drive
+			// list is returned.
 			foreach (ManagementObject o in ObjectCollection)
 			{
 				//search each disk drive
@@ -33,6 +33,7 @@ namespace renlemex.WMIQuery
 					ObjectQuery = new ObjectQuery("ASSOCIATORS OF {Win32_DiskDrive.deviceID='" + o["deviceID"] + "'} WHERE AssocClass=Win32_DiskDrivePhysicalMedia Role=dependent");
 					ObjectSearcher = new ManagementObjectSearcher(Scope, ObjectQuery);
 					ObjectCollection = ObjectSearcher.Get();
+					break;
 				}
 			}
 			return ObjectCollection;

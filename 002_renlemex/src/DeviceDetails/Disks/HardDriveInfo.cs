@@ -61,6 +61,9 @@ using System.Management;
 
             PopulateSMARTStatusList(SMARTStatusCollection);
             ProcessReturnCollection(DiskDriveCollection);
+            foreach (ManagementObject SMART_Enum in SMARTStatusList) SMART_Enum.Dispose();
+            SMARTStatusCollection.Dispose();
+            DiskDriveCollection.Dispose();
 
             return diskList;
         }
@@ -91,6 +94,7 @@ using System.Management;
 
                     diskList.Add(disk);
                 }
+                queryObj.Dispose();
             }
         }
 
@@ -102,7 +106,8 @@ using System.Management;
             {
                 foreach (ManagementObject SMART_Enum in SMARTStatusList)
                 {
-                    if (DiskName.ToUpper().Contains(SMART_Enum["InstanceName"].ToString().ToUpper().Substring(0, 40)))
+                    string instanceName = SMART_Enum["InstanceName"].ToString().ToUpper();
+                    if (DiskName.ToUpper().Contains(instanceName.Substring(0, Math.Min(40, instanceName.Length))))
                     {
                         if (SMART_Enum["PredictFailure"].ToString().ToUpper().Equals("FALSE"))
                         {

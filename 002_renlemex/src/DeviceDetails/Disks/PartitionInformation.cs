@@ -93,7 +93,9 @@ namespace renlemex.DeviceDetails.Disks
             {
                 if (!hd["MediaLoaded"].ToString().ToUpper().Equals("FALSE"))
                     ProcessPartitionCollection(ProcessDriveInfo(hd), hd["DeviceId"].ToString());
+                hd.Dispose();
             }
+            DiskDriveCollection.Dispose();
             return PartitionDiskList;
         }
 
@@ -120,10 +122,14 @@ namespace renlemex.DeviceDetails.Disks
                             ProcessDiskSpace(PartitionDisk);
                             PartitionDisk.parentDevEntry = deviceId;
                             PartitionDiskList.Add(PartitionDisk);
+                            associatedLogicalDisk.Dispose();
                         }
                     }
+                    PartitionDiskInformationByDeviceIdCollection.Dispose();
+                    associatedPartition.Dispose();
                 }
             }
+            partitionCollection.Dispose();
         }
 
 
@@ -211,6 +217,9 @@ namespace renlemex.DeviceDetails.Disks
                     catch (Exception)
                     {
                         RENLEMEXUtils.MsgLog.Instance.ProcessError("Unable to calculate disk space");
+                        TotalSpace = -1;
+                        FreeSpace = -1;
+                        UsedSpace = -1;
                     }
                 }
                 else

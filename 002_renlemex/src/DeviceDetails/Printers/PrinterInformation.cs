@@ -42,7 +42,8 @@ namespace renlemex.DeviceDetails.Printers
             if (PrinterCollection != null)
             {
                 foreach (ManagementObject printer in PrinterCollection)
-                    FillPrinterInformation(printer);
+                    using (printer) FillPrinterInformation(printer);
+                PrinterCollection.Dispose();
             }
 
             return PrinterList;
@@ -64,9 +65,9 @@ namespace renlemex.DeviceDetails.Printers
             //-- Get the location of the printer
             if (printer["Local"] != null && printer["Network"] != null)
             {
-                // Only a printer flagged as both Local and Network is labelled "Network Printer".
-                // Every other combination, including Network alone, is labelled "Local Printer".
-                if (Convert.ToBoolean(printer["Local"]) && Convert.ToBoolean(printer["Network"]))
+                // A printer flagged as Network, alone or with Local, is labelled "Network Printer".
+                // A printer flagged as Local alone, or as neither, is labelled "Local Printer".
+                if (Convert.ToBoolean(printer["Network"]))
                     PrinterInfo.location = "Network Printer";
                 else
                     PrinterInfo.location = "Local Printer";

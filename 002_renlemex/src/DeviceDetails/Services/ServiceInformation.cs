@@ -36,6 +36,8 @@ namespace renlemex.DeviceDetails.Services
 
             //-- Collect Service information
             CollectServiceInformation();
+            if (ServicesCollection != null)
+                ServicesCollection.Dispose();
 
             return ServiceList;
         }
@@ -58,6 +60,7 @@ namespace renlemex.DeviceDetails.Services
                         MsgLog.Instance.ProcessVerbose("Service -> " + ServicesInfo.name.ToString() + "...");
                         ServiceList.Add(ServicesInfo);
                     }
+                    serv.Dispose();
                 }
             }
             else

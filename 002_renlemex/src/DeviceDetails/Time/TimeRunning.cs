@@ -26,10 +26,10 @@ namespace renlemex.DeviceDetails.Time
         public void RunTimer()
         {
             CurrentTime = Process.GetCurrentProcess();
-            // Only the seconds component (0-59) is kept, so the two values cannot give an elapsed
-            // time across a minute boundary.
+            // EndedAt less StartedAt is the whole seconds the process has run, across minute
+            // boundaries too.
             StartedAt = CurrentTime.StartTime.Second;
-            EndedAt = DateTime.Now.Second;
+            EndedAt = StartedAt + (Int32)(DateTime.Now - CurrentTime.StartTime).TotalSeconds;
         }
     }
 }

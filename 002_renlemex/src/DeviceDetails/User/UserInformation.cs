@@ -102,15 +102,18 @@ namespace renlemex.DeviceDetails.User
                     //-- Build the key string, and try to "Open the Sub Key"
                     RegistryKey regHome = RegistryKey.OpenRemoteBaseKey(RegistryHive.LocalMachine, "");
                     // The key path ends in the account SID. With an empty SID it opens the
-                    // ProfileList key itself, and that key's ProfileImagePath lookup returns null,
-                    // so the ToString below throws.
+                    // ProfileList key itself, which has no ProfileImagePath, so the home folder
+                    // stays empty.
                     RegistryKey regKey = regHome.OpenSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\ProfileList\\" + UserInfo.uniqueID.ToString());
 
                     //-- Check for Profile Image Path
                     if (regKey != null)
-                        UserInfo.homeDirectory = regKey.GetValue("ProfileImagePath").ToString();
+                        UserInfo.homeDirectory = regKey.GetValue("ProfileImagePath", "").ToString();
                     else
                         UserInfo.homeDirectory = "";
+                    if (regKey != null)
+                        regKey.Close();
+                    regHome.Close();
 
                     //-- Try to get the directory size
                     if (UserInfo.homeDirectory != "")
@@ -191,7 +194,10 @@ namespace renlemex.DeviceDetails.User
 
                 //-- Add the user name of the administrator to the list
                 userNames.Add(member.Name);
+                member.Dispose();
             }
+            entryAdmin.Dispose();
+            localDirectory.Dispose();
 
             //-- retrun the list of user names
             return userNames;

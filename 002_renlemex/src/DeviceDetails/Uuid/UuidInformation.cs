@@ -31,7 +31,8 @@ namespace renlemex.DeviceDetails.Uuid
             // The last object's UUID is returned. A null UUID property throws, and an empty
             // collection returns "".
             foreach (ManagementObject mo in UUIDCollection)
-                UUID = mo["UUID"].ToString();
+                using (mo) UUID = mo["UUID"].ToString();
+            UUIDCollection.Dispose();
 
             return UUID;
         }
