@@ -1,6 +1,9 @@
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Reflection;
 using ReconApplication;
 using ReconApplication.SharedClasses;
 using renlemex.RENLEMEXUtils.CommandLineUtilities;
@@ -50,9 +53,32 @@ namespace ReconApplication.Tests
         public void SiteListAndInvitationComeFromTheServer()
         {
             ReconPreferences.setCyvoriaURL(server.Url);
+            ReconPreferences.setAllowInvalidCert(true);
             string passhash = ReconEncryption.encryptPassword("secret");
             Assert.Equal(new[] { "None", "HQ" }, SiteRequest.GetSiteList("admin", passhash).Select(s => s.Name));
             Assert.Matches("^[0-9]+$", InvitationRequest.RequestInvitationCode(true, "1", "admin", passhash));
+            // Allowing an invalid certificate applies to these requests alone, not to the whole process.
+            Assert.Null(ServicePointManager.ServerCertificateValidationCallback);
+            ReconPreferences.setAllowInvalidCert(false);
+        }
+
+        [Fact]
+        public void ChangeUserKeepsTheAccountThatWasChecked()
+        {
+            ReconPreferences.setCyvoriaURL(server.Url);
+            frmCreateQuickadd quickadd = new frmCreateQuickadd(new frmReconMainWindow());
+            BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+            typeof(frmCreateQuickadd).GetField("_frmLoginWindowInstance", flags).SetValue(quickadd, new frmLoginWindow(quickadd));
+            quickadd.LoginUsername = "admin";
+            quickadd.LoginPassword = "secret";
+            DoWorkEventArgs work = new DoWorkEventArgs(null);
+            typeof(frmCreateQuickadd).GetMethod("theBackgroundWorker_DoWork", flags).Invoke(quickadd, new object[] { null, work });
+
+            // The re-shown login window is submitted with other credentials before the check completes.
+            quickadd.LoginUsername = "intruder";
+            quickadd.LoginPassword = "wrong";
+            typeof(frmCreateQuickadd).GetMethod("theBackgroundWorker_RunWorkerCompleted", flags).Invoke(quickadd, new object[] { null, new RunWorkerCompletedEventArgs(work.Result, null, false) });
+            Assert.Equal("admin", quickadd.txtCYVORIAUser.Text);
         }
     }
 }

@@ -99,7 +99,7 @@ namespace ReconApplication
         private static void OnUnhandledException(object sender, UnhandledExceptionEventArgs ex)
         {
             MessageBox.Show(
-                "There was an unhandled exception within the AppDomain!" + Environment.NewLine + Environment.NewLine + ex,
+                "There was an unhandled exception within the AppDomain!" + Environment.NewLine + Environment.NewLine + ex.ExceptionObject,
                 "Error in Program.OnUnhandledException",
                 MessageBoxButtons.OK,
                 MessageBoxIcon.Error

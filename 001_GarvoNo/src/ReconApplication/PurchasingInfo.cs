@@ -31,8 +31,8 @@ namespace ReconApplication
         private DateTime warrantyExpires;
         private DateTime leaseExpires;
         private DateTime maintenanceExpires;
-        private string lifeExpectancy;
-        private string contact;
+        private string lifeExpectancy = "0";
+        private string contact = "";
 
 
 
@@ -109,6 +109,9 @@ namespace ReconApplication
                 this.hasPurchasingInfo = true;
 
             if (this.appleCareID != this.appleCareIDDefault)
+                this.hasPurchasingInfo = true;
+
+            if (this.osAppleCareID != this.appleCareIDDefault)
                 this.hasPurchasingInfo = true;
 
             if (this.purchasePrice != this.purchasePriceDefault)

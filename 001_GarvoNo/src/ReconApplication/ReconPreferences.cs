@@ -195,8 +195,8 @@ namespace ReconApplication
             XmlTextReader xtr = new XmlTextReader(r);
             xtr.XmlResolver = null;
             XmlDocument xmlDoc = new XmlDocument();
-            xmlDoc.Load(xtr);
-            xtr.Close();
+            try { xmlDoc.Load(xtr); }
+            finally { xtr.Close(); }
 
             // First old way
             getItemFromXmlDoc(ref cyvoriaURL, xmlDoc, "url");

@@ -80,11 +80,11 @@ namespace ReconApplication
                     string path2 = searchPath2.getPath().ToUpper();
                     if (inSearchPathsList.IndexOf(searchPath1) != inSearchPathsList.IndexOf(searchPath2))
                     {
-                        if (path1.Contains(path2))
+                        if (isWithin(path1, path2) && !(path1 == path2 && rejectSearchPaths.Contains(searchPath2)))
                         {
                             rejectSearchPaths.Add(searchPath1);
                         }
-                        else if (path2.Contains(path1) && !rejectSearchPaths.Contains(searchPath2))
+                        else if (isWithin(path2, path1) && !rejectSearchPaths.Contains(searchPath2))
                         {
                             rejectSearchPaths.Add(searchPath2);
                         }
@@ -97,6 +97,16 @@ namespace ReconApplication
                 inSearchPathsList.Remove(searchPath);
             }
             return inSearchPathsList;
+        }
+
+        /// <summary>
+        /// True when inner is outer itself or a folder below it: "C:\A\B" is within "C:\A" and
+        /// "C:\", but "C:\AB" is not within "C:\A".
+        /// </summary>
+        private static bool isWithin(string inner, string outer)
+        {
+            return inner.StartsWith(outer) && (inner.Length == outer.Length || outer.EndsWith("\\") || outer.EndsWith("/")
+                || inner[outer.Length] == '\\' || inner[outer.Length] == '/');
         }
 	}
 }

@@ -26,7 +26,6 @@ namespace ReconApplication
         private String _strCurrentQuickaddUser = "";
         private String _strCurrentQuickaddPasshash = "";
         private String _version = "";
-        private String _serverResponse = "";
         private Boolean _isAuthenticated = false;
         public String LoginUsername = "";
         public String LoginPassword = "";
@@ -163,9 +162,11 @@ namespace ReconApplication
         /////////////////////////////////////////////////////////////////////
         private void theBackgroundWorker_DoWork (object sender, DoWorkEventArgs e)
         {
-            // Runs off the UI thread, so it only stores the response; controls are touched in the
-            // completed handler.
-            _serverResponse = CYVORIAInfo.gatherCYVORIAInfo(LoginUsername, LoginPassword, "reconGUI", _version, Program.IsDebug);
+            // Runs off the UI thread, so it only stores the result; controls are touched in the
+            // completed handler. The credentials are read once, so the ones checked are the ones
+            // kept on success.
+            String[] login = { LoginUsername, LoginPassword };
+            e.Result = CYVORIAInfo.gatherCYVORIAInfo(login[0], login[1], "reconGUI", _version, Program.IsDebug).Contains("Success") ? login : null;
         }
         //theBackgroundWorker_DoWork
         
@@ -176,8 +177,9 @@ namespace ReconApplication
         /////////////////////////////////////////////////////////////////////
         private void theBackgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Any response containing "Success" counts as a valid login.
-            if (_serverResponse.Contains("Success"))
+            // Any response containing "Success" counts as a valid login; a failed check counts as none.
+            String[] login = e.Error == null ? (String[])e.Result : null;
+            if (login != null)
             {
                 //
                 // Authentication SUCCESS!
@@ -187,11 +189,11 @@ namespace ReconApplication
                 //
                 // Set the textbox to the new user name and create a new passhash for this user.
                 //
-                txtCYVORIAUser.Text = LoginUsername;
+                txtCYVORIAUser.Text = login[0];
                 // User and passhash must be set before the site list is fetched, because that
                 // request uses them. Only the encrypted password is kept.
-                setQuickaddAuthenticationUser(LoginUsername);
-                setQuickaddPasshash(ReconEncryption.encryptPassword(LoginPassword));
+                setQuickaddAuthenticationUser(login[0]);
+                setQuickaddPasshash(ReconEncryption.encryptPassword(login[1]));
 
                 DisplaySitesInComboBox();
 
@@ -353,6 +355,8 @@ namespace ReconApplication
                 // Set Custom Action to enroll the machine.
                 string customActionEnrollArgs = "enroll -invitation " + invitationCode;
                 string query2 = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='enrollArgs'";
+                view.Close();
+                Marshal.FinalReleaseComObject(view);
                 view = db.OpenView(query2);
                 Record enrollRecord = installer.CreateRecord(1);
                 enrollRecord.set_StringData(1, customActionEnrollArgs);
@@ -371,6 +375,8 @@ namespace ReconApplication
                 {
                     query3 = "DELETE FROM `CustomAction` WHERE `Target`='createScheduleArgs'";
                 }
+                view.Close();
+                Marshal.FinalReleaseComObject(view);
                 view = db.OpenView(query3);
                 // Created even for the DELETE, which has no parameter, so the same Execute and
                 // ClearData calls serve both cases.

@@ -60,10 +60,10 @@ namespace ReconApplication.SharedClasses
                 inStream.Flush();
                 inStream.Close();
 
-                var fs = File.Create(targetPath);
-                fs.Write(bytes, 0, bytes.Length);
-                fs.Flush();
-                fs.Close();
+                using (var fs = File.Create(targetPath)) {
+                    fs.Write(bytes, 0, bytes.Length);
+                    fs.Flush();
+                }
 
                 result = true;
             } catch (Exception ex) {

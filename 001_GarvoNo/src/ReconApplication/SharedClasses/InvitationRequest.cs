@@ -59,7 +59,7 @@ namespace ReconApplication.SharedClasses
             req.Credentials = new NetworkCredential(cyvoriaUserName, cyvoriaUserPassword);
             if (validCert)
             {
-                ServicePointManager.ServerCertificateValidationCallback = delegate(Object obj, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
+                ((HttpWebRequest)req).ServerCertificateValidationCallback = delegate(Object obj, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
                 {
                     return (true);
                 };

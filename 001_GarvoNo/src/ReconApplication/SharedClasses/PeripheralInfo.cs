@@ -2,7 +2,7 @@ namespace ReconApplication.SharedClasses
 {
     public class PeripheralInfo
     {
-        private int nextPeripheralID;
+        private static int nextPeripheralID;
         private string peripheralType;
         private PurchasingInfo purchasingInfo;
         private string strBarCode1;
