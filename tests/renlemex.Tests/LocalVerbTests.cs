@@ -70,6 +70,13 @@ namespace renlemex.Tests
                 Assert.Throws<Exception>(() => CommandFactory.CommandFromArgs(new[] { "createConf" }).ParseArguments(new[] { "createConf" }));
                 Assert.Throws<Exception>(() => new CommandCreateConf().ParseArguments(new[] { "createConf", "-url", "https://a/", "-server", "b" }));
             });
+
+            // From the command line, a failed parse ends the run before the command executes.
+            var main = typeof(CommandFactory).Assembly.GetType("renlemex.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            string output = TestEnvironment.Capture(() => main.Invoke(null, new object[] { new[] { "createConf" } }));
+            Assert.Contains("error parsing the arguments", output);
+            Assert.DoesNotContain("executing", output);
+            Assert.DoesNotContain("Configuration File Created", output);
         }
 
         [Fact]
