@@ -14,6 +14,11 @@ namespace renlemex.Tests
             Assert.NotNull(TestEnvironment.AllUsersProfile);
         }
 
+        private static System.Reflection.MethodInfo ProgramMethod(string name)
+        {
+            return typeof(CommandFactory).Assembly.GetType("renlemex.Program").GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        }
+
         private static ICommand Run(params string[] args)
         {
             ICommand command = CommandFactory.CommandFromArgs(args);
@@ -35,7 +40,7 @@ namespace renlemex.Tests
         [Fact]
         public void TheEmbeddedLog4netIsLoadedOnceAndOnlyForLog4net()
         {
-            var resolve = typeof(CommandFactory).Assembly.GetType("renlemex.Program").GetMethod("CurrentDomain_AssemblyResolve", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var resolve = ProgramMethod("CurrentDomain_AssemblyResolve");
             Func<string, object> load = name => resolve.Invoke(null, new object[] { null, new ResolveEventArgs(name) });
             Assert.Null(load("renlemex.XmlSerializers, Version=1.0.0.0"));
             Assert.Same(load("log4net, Version=2.0.17.0"), load("log4net, Version=2.0.17.0"));
@@ -72,7 +77,7 @@ namespace renlemex.Tests
             });
 
             // From the command line, a failed parse ends the run before the command executes.
-            var main = typeof(CommandFactory).Assembly.GetType("renlemex.Program").GetMethod("Main", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            var main = ProgramMethod("Main");
             string output = TestEnvironment.Capture(() => main.Invoke(null, new object[] { new[] { "createConf" } }));
             Assert.Contains("error parsing the arguments", output);
             Assert.DoesNotContain("executing", output);

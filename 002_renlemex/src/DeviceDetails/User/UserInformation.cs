@@ -108,11 +108,12 @@ namespace renlemex.DeviceDetails.User
 
                     //-- Check for Profile Image Path
                     if (regKey != null)
+                    {
                         UserInfo.homeDirectory = regKey.GetValue("ProfileImagePath", "").ToString();
+                        regKey.Close();
+                    }
                     else
                         UserInfo.homeDirectory = "";
-                    if (regKey != null)
-                        regKey.Close();
                     regHome.Close();
 
                     //-- Try to get the directory size
