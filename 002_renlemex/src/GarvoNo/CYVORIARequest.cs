@@ -33,7 +33,7 @@ namespace renlemex.GarvoNo
             Message = message;
         }
 
-        public RENLEMEXMessage SubmitAsync()
+        public RENLEMEXMessage Submit()
         {
             // Resets the certificate validation callback.
             if (CyvoriaConfig.allowInvalidCertificate)
@@ -48,7 +48,7 @@ namespace renlemex.GarvoNo
             return message;
         }
 
-        public RENLEMEXMessage SubmitAsync(Hashtable customHeader)
+        public RENLEMEXMessage Submit(Hashtable customHeader)
         {
             // Resets the certificate validation callback.
             if (CyvoriaConfig.allowInvalidCertificate)
@@ -65,9 +65,7 @@ namespace renlemex.GarvoNo
 
         public WebRequest CreateRequest(String customUrl)
         {
-            String webUrl = customUrl;
-
-            Uri uri = new Uri(webUrl);
+            Uri uri = new Uri(customUrl);
 
             WebRequest request = WebRequest.Create(uri);
             request.Credentials = new NetworkCredential(CyvoriaConfig.cyvoriaUsername, CyvoriaConfig.cyvoriaPassword);
@@ -86,10 +84,9 @@ namespace renlemex.GarvoNo
 
         public void AddDataToRequest(WebRequest request, String xmlDataForPost)
         {
-            String requestData = xmlDataForPost;
-            MsgLog.Instance.ProcessDebug(">>>>>> Request Data going to the CYVORIA\n" + requestData);
+            MsgLog.Instance.ProcessDebug(">>>>>> Request Data going to the CYVORIA\n" + xmlDataForPost);
 
-            Byte[] dataBytes = Encoding.UTF8.GetBytes(requestData);
+            Byte[] dataBytes = Encoding.UTF8.GetBytes(xmlDataForPost);
             request.ContentLength = dataBytes.Length;
 
             Stream requestStream = request.GetRequestStream();
@@ -102,16 +99,16 @@ namespace renlemex.GarvoNo
             String sResult = "";
             try
             {
-                WebResponse resByteArr = request.GetResponse();
-                MsgLog.Instance.ProcessDebug("<<<<<< CYVORIA Response Status: " + ((HttpWebResponse)resByteArr).StatusDescription);
+                WebResponse response = request.GetResponse();
+                MsgLog.Instance.ProcessDebug("<<<<<< CYVORIA Response Status: " + ((HttpWebResponse)response).StatusDescription);
 
-                Stream receiveStream = resByteArr.GetResponseStream();
-                var r = new StreamReader(receiveStream);
-                sResult = r.ReadToEnd();
+                Stream receiveStream = response.GetResponseStream();
+                var reader = new StreamReader(receiveStream);
+                sResult = reader.ReadToEnd();
                 MsgLog.Instance.ProcessDebug(sResult);
 
-                r.Close();
-                resByteArr.Close();
+                reader.Close();
+                response.Close();
             }
             catch (WebException ex)
             {
@@ -157,8 +154,6 @@ namespace renlemex.GarvoNo
 
         private WebRequest CreateRequest(Hashtable customHeader)
         {
-            Hashtable customheader = customHeader;
-
             Uri uri = new Uri(CyvoriaConfig.cyvoriaUrl);
             Uri url = new Uri(uri, Context);
 
@@ -178,7 +173,7 @@ namespace renlemex.GarvoNo
             request.Method = "POST";
             request.ContentType = "application/xml; charset=utf-8";
 
-            foreach (DictionaryEntry pair in customheader)
+            foreach (DictionaryEntry pair in customHeader)
             {
                 request.Headers[pair.Key.ToString()] = pair.Value.ToString();
             }
@@ -201,17 +196,17 @@ namespace renlemex.GarvoNo
 
         private static RENLEMEXMessage ProcessRequest(WebRequest request)
         {
-            WebResponse resByteArr = request.GetResponse();
-            MsgLog.Instance.ProcessDebug("<<<<<< CYVORIA Response Status: " + ((HttpWebResponse)resByteArr).StatusDescription);
+            WebResponse response = request.GetResponse();
+            MsgLog.Instance.ProcessDebug("<<<<<< CYVORIA Response Status: " + ((HttpWebResponse)response).StatusDescription);
 
-            Stream receiveStream = resByteArr.GetResponseStream();
-            var r = new StreamReader(receiveStream);
-            var s = r.ReadToEnd();
-            MsgLog.Instance.ProcessDebug("<<<<<< Data from the CYVORIA\n" + s);
-            RENLEMEXMessage renlemexMessage = CyvoriaMessageHelper.loadFromXmlStream(new MemoryStream(Encoding.UTF8.GetBytes(s)));
+            Stream receiveStream = response.GetResponseStream();
+            var reader = new StreamReader(receiveStream);
+            var responseXml = reader.ReadToEnd();
+            MsgLog.Instance.ProcessDebug("<<<<<< Data from the CYVORIA\n" + responseXml);
+            RENLEMEXMessage renlemexMessage = CyvoriaMessageHelper.loadFromXmlStream(new MemoryStream(Encoding.UTF8.GetBytes(responseXml)));
 
-            r.Close();
-            resByteArr.Close();
+            reader.Close();
+            response.Close();
 
             return renlemexMessage;
         }

@@ -24,7 +24,7 @@ namespace renlemex.GarvoNo
         public ComputerInventoryCollectionPreferenceResponse GatherReconPreferences()
         {
             // Unlike the management request, this is sent without signature headers.
-            global::GarvoNo.RENLEMEXMessage responseMessage = Request.SubmitAsync();
+            global::GarvoNo.RENLEMEXMessage responseMessage = Request.Submit();
             try
             {
                 Preferences = CyvoriaMessageHelper.RetrieveComputerInventoryCollectionPreferencesResponse(responseMessage);

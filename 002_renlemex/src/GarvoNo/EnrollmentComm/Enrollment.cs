@@ -29,7 +29,7 @@ namespace renlemex.GarvoNo.EnrollmentComm
             // requests.
             var header = new Hashtable();
             header.Add("RENLEMEX-Invitation", InvitationCode);
-            return CyvoriaMessageHelper.RetrieveEnrollmentResponse(request.SubmitAsync(header));
+            return CyvoriaMessageHelper.RetrieveEnrollmentResponse(request.Submit(header));
         }
     }
 }

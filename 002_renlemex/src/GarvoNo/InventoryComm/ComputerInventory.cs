@@ -117,7 +117,7 @@ namespace renlemex.GarvoNo.InventoryComm
 
             MsgLog.Instance.ProcessInfo("Submitting the inventory to " + cyvoriaConfig.cyvoriaUrl + "...");
             var request = new CyvoriaRequest(cyvoriaConfig, message);
-            return CyvoriaMessageHelper.RetrieveComputerInventoryResponse(request.SubmitAsync(signatureHashTable));
+            return CyvoriaMessageHelper.RetrieveComputerInventoryResponse(request.Submit(signatureHashTable));
         }
 
         private void CollectOperatingSystem()

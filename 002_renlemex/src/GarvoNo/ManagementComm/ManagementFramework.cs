@@ -48,7 +48,7 @@ namespace renlemex.GarvoNo.ManagementComm
             SignatureHashTable.Add("RENLEMEX-Device-Alg", "SHA256withRSA");
             SignatureHashTable.Add("RENLEMEX-Device-Sig", signedMessage);
 
-            global::GarvoNo.RENLEMEXMessage responseMessage = Request.SubmitAsync(SignatureHashTable);
+            global::GarvoNo.RENLEMEXMessage responseMessage = Request.Submit(SignatureHashTable);
             try
             {
                 ManagedResponse = CyvoriaMessageHelper.RetrieveManagementFrameworkResponse(responseMessage);
