@@ -168,7 +168,7 @@ namespace renlemex.Commands
             this.Username = "";
             this.Password = "";
             // IsRunRecon defaults to true, but ParseArguments overwrites it with the value of the
-            // "noRecon" entry.
+            // "runRecon" entry.
             this.IsRunRecon = true;
             this.Site = new Site();
         }
@@ -195,9 +195,8 @@ namespace renlemex.Commands
             // Convert.ToInt32 returns 0 for a null value and throws FormatException for text that
             // is not a number.
             this.Site.id = Convert.ToInt32(this.EnrollParams["site"]);
-            // IsRunRecon is set directly from "noRecon", so a true value in that entry means recon
-            // does run.
-            this.IsRunRecon = Convert.ToBoolean(this.EnrollParams["noRecon"]);
+            // "runRecon" is "false" only when -noRecon was given.
+            this.IsRunRecon = Convert.ToBoolean(this.EnrollParams["runRecon"]);
             this.SkipCertificateCreation = Convert.ToBoolean(this.EnrollParams["skipCertificateCreation"]);
         }
 
@@ -282,7 +281,6 @@ namespace renlemex.Commands
                 MsgLog.Instance.ProcessVerbose("Requesting invitation code...");
                 string siteID = Site.id.ToString();
                 InvitationRequest = new InvitationRequest(CyvoriaConfig, siteID); 
-                Invitation = new Invitation();
                 Invitation = InvitationRequest.CyvoriaInvitationRequest();
                 InvitationCode = Invitation.InvitationCode;
             }
@@ -343,8 +341,7 @@ namespace renlemex.Commands
         }
 
         /// <summary>
-        /// This method runs the recon recommended policy if it access the a command line 
-        /// argument of "noRecon" (allowing recon to continue), otherwise recon is skipped.
+        /// This method runs recon unless the command line held "-noRecon".
         /// </summary>
         private void RunRecon()
         {

@@ -428,15 +428,14 @@ namespace renlemex.RENLEMEXUtils.CommandLineUtilities {
 		}
 
 		/// <summary>
-		/// The stored value is the reverse of the option's presence: "-noRecon" stores "false" and
-		/// no option stores "true". Readers of this key must follow that mapping.
+		/// "-noRecon" stores "false" under "runRecon", and no option stores "true".
 		/// </summary>
 		private static void ProcessRunRecon(Dictionary<string, string> enrollArgs, string argNoRecon) {
 			if (argNoRecon != null) {
-				enrollArgs.Add("noRecon", "false");
+				enrollArgs.Add("runRecon", "false");
 			}
 			else {
-				enrollArgs.Add("noRecon", "true");
+				enrollArgs.Add("runRecon", "true");
 			}
 		}
 
@@ -867,7 +866,7 @@ namespace renlemex.RENLEMEXUtils.CommandLineUtilities {
 			if (argUrl != null) {
 				// The full URL is kept as given, and its port and context are also stored
 				// separately for the conf file.
-				createConfArgs["CyvoriaUrl"] = argUrl.ToString();
+				createConfArgs["CyvoriaUrl"] = argUrl;
 				urlParts = ProcessUrls.GetUrlParts(createConfArgs["CyvoriaUrl"]);
 				createConfArgs["CyvoriaPort"] = urlParts["Port"];
 				createConfArgs["CyvoriaContext"] = urlParts["Context"];
