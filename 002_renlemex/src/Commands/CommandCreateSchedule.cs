@@ -138,9 +138,7 @@ namespace renlemex.Commands
         /// </summary>
         public void ParseArguments(string[] args)
         {
-            // A CommandLineUtil is built over the arguments and then discarded; the schedule
-            // values all come from ProcessCreateScheduleArguments.
-            new CommandLineUtil(args);
+            // The schedule values all come from ProcessCreateScheduleArguments.
             ScheduleParams = ProcessArguments.ProcessCreateScheduleArguments(args);
 
             // Every key read here must exist in ScheduleParams, and each boolean entry must read
@@ -184,7 +182,7 @@ namespace renlemex.Commands
         public void Execute()
         {
             // The arguments must be built before the create call, because CreateScheduledTask
-            // presumably reads the static ScheduleArgs.
+            // reads the static ScheduleArgs.
             ConstructScheduleArguments();
 
             // delete the existing scheduled task if it is there
