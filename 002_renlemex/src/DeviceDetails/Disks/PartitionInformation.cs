@@ -74,10 +74,10 @@ namespace renlemex.DeviceDetails.Disks
 
         public void CollectInventoryInformation(ComputerInventoryRequest inventory)
         {
-            List<Partition> p = GatherPartitionInformation();
-            inventory.partitions = new Partition[p.Count];
+            List<Partition> partitions = GatherPartitionInformation();
+            inventory.partitions = new Partition[partitions.Count];
             int i = 0;
-            foreach (Partition ptn in p)
+            foreach (Partition ptn in partitions)
             {
                 inventory.partitions[i] = ptn;
                 i++;
@@ -139,7 +139,7 @@ namespace renlemex.DeviceDetails.Disks
             if (TotalSpace > 0)
             {
                 partitionDisk.sizeMB = Convert.ToInt64(TotalSpace / Math.Pow(1024, 2));
-                partitionDisk.percentUsed = Convert.ToInt32(Math.Round((Convert.ToDouble(UsedSpace) / Convert.ToDouble(TotalSpace)) * 100));
+                partitionDisk.percentUsed = Convert.ToInt32(Math.Round((UsedSpace / TotalSpace) * 100));
             }
             else
             {

@@ -110,8 +110,8 @@ namespace renlemex.DeviceDetails.Plugins
 
                 if (subDirs != null && subDirs.Length > 0)
                 {
-                    foreach (string y in subDirs)
-                        yield return y;
+                    foreach (string subDir in subDirs)
+                        yield return subDir;
                 }
 
                 try
@@ -119,8 +119,8 @@ namespace renlemex.DeviceDetails.Plugins
                     // This is a second listing with no pattern, because the walk must descend into
                     // every subfolder, not only the matching ones.
                     subDirs = Directory.GetDirectories(dir);
-                    foreach (String z in subDirs)
-                        stack.Push(z);
+                    foreach (String subDir in subDirs)
+                        stack.Push(subDir);
                 }
                 catch (Exception ex)
                 {
@@ -148,10 +148,10 @@ namespace renlemex.DeviceDetails.Plugins
 
             try
             {
-                FileVersionInfo temp = FileVersionInfo.GetVersionInfo(fi.FullName);
+                FileVersionInfo versionInfo = FileVersionInfo.GetVersionInfo(fi.FullName);
                 // A file with no version resource gives a null FileVersion, so ToString throws and
                 // the catch supplies "n/a".
-                PluginInfo.version = temp.FileVersion.ToString();
+                PluginInfo.version = versionInfo.FileVersion.ToString();
             }
             catch
             {

@@ -84,7 +84,7 @@ namespace renlemex.DeviceDetails.Printers
             if (printer["Name"] != null)
             {
                 PrinterInfo.name = printer["Name"].ToString();
-                MsgLog.Instance.ProcessVerbose("Printer Name -> " + PrinterInfo.name.ToString() + "...");
+                MsgLog.Instance.ProcessVerbose("Printer Name -> " + PrinterInfo.name + "...");
             }
             else
                 PrinterInfo.name = "";

@@ -57,7 +57,7 @@ namespace renlemex.DeviceDetails.Services
                     if (serv["DisplayName"] != null && !serv["DisplayName"].ToString().Equals(""))
                     {
                         ServicesInfo.name = serv["DisplayName"].ToString();
-                        MsgLog.Instance.ProcessVerbose("Service -> " + ServicesInfo.name.ToString() + "...");
+                        MsgLog.Instance.ProcessVerbose("Service -> " + ServicesInfo.name + "...");
                         ServiceList.Add(ServicesInfo);
                     }
                     serv.Dispose();

@@ -9,7 +9,7 @@ namespace renlemex.DeviceDetails.Time
     public class TimeRunning
     {
         //-- Accessors
-        public Process CurrentTime { get; set; }
+        public Process CurrentProcess { get; set; }
         public Int32 StartedAt { get; set; }
         public Int32 EndedAt { get; set; }
 
@@ -25,11 +25,11 @@ namespace renlemex.DeviceDetails.Time
         /// </summary>
         public void RunTimer()
         {
-            CurrentTime = Process.GetCurrentProcess();
+            CurrentProcess = Process.GetCurrentProcess();
             // EndedAt less StartedAt is the whole seconds the process has run, across minute
             // boundaries too.
-            StartedAt = CurrentTime.StartTime.Second;
-            EndedAt = StartedAt + (Int32)(DateTime.Now - CurrentTime.StartTime).TotalSeconds;
+            StartedAt = CurrentProcess.StartTime.Second;
+            EndedAt = StartedAt + (Int32)(DateTime.Now - CurrentProcess.StartTime).TotalSeconds;
         }
     }
 }

@@ -57,7 +57,7 @@ namespace renlemex.DeviceDetails.User
             {
                 CollectionResults = GroupQuery.GetObjectCollection();
                 GetAdminName();
-                List<String> administrators = GatherListOfUserNames();
+                List<String> administrators = GatherListOfAdministratorNames();
                 CollectionResults = UserQuery.GetObjectCollection();
                 //-- Collect User Information
                 GatherUserInformation(administrators);
@@ -68,8 +68,8 @@ namespace renlemex.DeviceDetails.User
         /// <summary>
         /// This Method will gather all the user information
         /// </summary>
-        /// <param name="listUsers"></param>
-        private void GatherUserInformation(List<String> listUsers)
+        /// <param name="administrators"></param>
+        private void GatherUserInformation(List<String> administrators)
         {
             if (CollectionResults != null)
             {
@@ -104,7 +104,7 @@ namespace renlemex.DeviceDetails.User
                     // The key path ends in the account SID. With an empty SID it opens the
                     // ProfileList key itself, which has no ProfileImagePath, so the home folder
                     // stays empty.
-                    RegistryKey regKey = regHome.OpenSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\ProfileList\\" + UserInfo.uniqueID.ToString());
+                    RegistryKey regKey = regHome.OpenSubKey("SOFTWARE\\Microsoft\\Windows NT\\CurrentVersion\\ProfileList\\" + UserInfo.uniqueID);
 
                     //-- Check for Profile Image Path
                     if (regKey != null)
@@ -151,7 +151,7 @@ namespace renlemex.DeviceDetails.User
                     }
 
                     //-- Check if the users is an administrator
-                    if (listUsers.Contains(UserInfo.userName))
+                    if (administrators.Contains(UserInfo.userName))
                         UserInfo.admin = true;
                     else
                         UserInfo.admin = false;
@@ -171,7 +171,7 @@ namespace renlemex.DeviceDetails.User
         /// administrative group
         /// </summary>
         /// <returns></returns>
-        private List<String> GatherListOfUserNames()
+        private List<String> GatherListOfAdministratorNames()
         {
             // this is the directory entry of the local computer
             DirectoryEntry localDirectory = new DirectoryEntry("WinNT://" + Environment.MachineName);

@@ -26,14 +26,14 @@ namespace renlemex.GarvoNo.EnrollmentComm
             UuidInformation deviceUuid = new UuidInformation();
             // The subject-name lookup below depends on the UUID. An empty UUID would make the
             // search match loosely.
-            string uUID = deviceUuid.GetUUID();
+            string uuid = deviceUuid.GetUUID();
 
             // Both calls use the same store, find type and value, so the certificate found is the
             // one deleted.
             bool hasCertificate = CertificateStore.FindDeviceCertificate(StoreLocation.LocalMachine,
                                                                          StoreName.Root,
                                                                          X509FindType.FindBySubjectName,
-                                                                         uUID);
+                                                                         uuid);
             if (hasCertificate)
             {
                 MsgLog.Instance.ProcessVerbose("Existing device certificate found...");
@@ -41,7 +41,7 @@ namespace renlemex.GarvoNo.EnrollmentComm
                 CertificateStore.DeleteDeviceCertificate(StoreLocation.LocalMachine,
                                                          StoreName.Root,
                                                          X509FindType.FindBySubjectName,
-                                                         uUID);
+                                                         uuid);
             }
         }
     }
