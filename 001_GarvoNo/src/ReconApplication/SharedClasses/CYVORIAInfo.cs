@@ -26,7 +26,7 @@ namespace ReconApplication.SharedClasses
             get { return ReconPreferences.getAllowInvalidCert(); }
         }
 
-        public static bool getValidCertificate()
+        public static bool getAllowInvalidCertificate()
         {
             return allowInvalidCert;
         }

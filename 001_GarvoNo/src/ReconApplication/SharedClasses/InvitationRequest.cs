@@ -31,13 +31,13 @@ namespace ReconApplication.SharedClasses
 
         private static string GetInvitationCode(bool allowMultipleUses, string siteId, string username, string passwordHash)
         {
-            string invitation_code = "";
-            string multiple_uses_allowed_str = allowMultipleUses.ToString().ToLower();
+            string invitationCode = "";
+            string multipleUsesAllowed = allowMultipleUses.ToString().ToLower();
             StringBuilder postReq = new StringBuilder();
             postReq.Append("<?xml version=\"1.0\" encoding=\"UTF-8\" standalone=\"no\"?>\n");
             postReq.Append("<computer_invitation>\n");
             postReq.Append("\t<lifetime>" + int.MaxValue.ToString() + "</lifetime>\n");
-            postReq.Append("\t<multiple_uses_allowed>" + multiple_uses_allowed_str + "</multiple_uses_allowed>\n");
+            postReq.Append("\t<multiple_uses_allowed>" + multipleUsesAllowed + "</multiple_uses_allowed>\n");
             postReq.Append("\t<ssh_username></ssh_username>\n");
             postReq.Append("\t<ssh_password></ssh_password>\n");
             if (string.IsNullOrEmpty(siteId) || siteId.Equals("0"))
@@ -50,14 +50,13 @@ namespace ReconApplication.SharedClasses
             postReq.Append("\t<lock_down_ssh>false</lock_down_ssh>\n");
             postReq.Append("</computer_invitation>\n");
             string cyvoriaURL = ReconApplication.SharedClasses.CYVORIAUrlManipulation.RemoveEndingSlash(ReconPreferences.getCyvoriaURL());
-            string cyvoriaUserName = username;
             string cyvoriaUserPassword = ReconApplication.ReconEncryption.decryptPassword(false, passwordHash);
-            bool validCert = ReconApplication.SharedClasses.CYVORIAInfo.getValidCertificate();
+            bool allowInvalidCert = ReconApplication.SharedClasses.CYVORIAInfo.getAllowInvalidCertificate();
             string postURL = cyvoriaURL + @"/CYVORIAResource/computerinvitations/id/0";
             Uri uri = new Uri(postURL);
             WebRequest req = WebRequest.Create(uri);
-            req.Credentials = new NetworkCredential(cyvoriaUserName, cyvoriaUserPassword);
-            if (validCert)
+            req.Credentials = new NetworkCredential(username, cyvoriaUserPassword);
+            if (allowInvalidCert)
             {
                 ((HttpWebRequest)req).ServerCertificateValidationCallback = delegate(Object obj, X509Certificate certificate, X509Chain chain, SslPolicyErrors errors)
                 {
@@ -87,11 +86,11 @@ namespace ReconApplication.SharedClasses
             {
                 if (match.Groups["InvitationCode"].Success)
                 {
-                    invitation_code = System.Convert.ToString(match.Groups["InvitationCode"].Value);
+                    invitationCode = match.Groups["InvitationCode"].Value;
                 }
             }
 
-            return invitation_code;
+            return invitationCode;
         }
     }
 }
