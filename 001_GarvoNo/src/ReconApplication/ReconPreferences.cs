@@ -105,20 +105,20 @@ namespace ReconApplication
 
         public static void setCyvoriaURL(bool isSecure, string address, string ssl_port, string http_port, string path)
         {
-            string host = "";
+            string port = "";
 
             if (isSecure)
             {
                 cyvoriaURL = "https://";
-                host = ssl_port;
+                port = ssl_port;
             }
             else
             {
                 cyvoriaURL = "http://";
-                host = http_port;
+                port = http_port;
             }
 
-            cyvoriaURL = cyvoriaURL + address + ":" + host;
+            cyvoriaURL = cyvoriaURL + address + ":" + port;
 
             //Do we need a path?
             if (path != "")
@@ -232,7 +232,7 @@ namespace ReconApplication
             if (nodeList != null && nodeList.Count > 0)
             {
                 XmlElement xmlElement = (XmlElement)nodeList[0];
-                stringValue = xmlElement.InnerText.ToString();
+                stringValue = xmlElement.InnerText;
                 return true;
             }
 

@@ -11,7 +11,7 @@ namespace ReconApplication
 	/// </summary>
 	public class SearchPath
 	{
-        const string badChar1 = @"\/";
+        const string mixedSlashEnding = @"\/";
         
         /// <summary>
 		/// Structure for storage of a search path and its scope
@@ -28,9 +28,9 @@ namespace ReconApplication
 		
 		public string getPath()
 		{
-			if(path.EndsWith(badChar1))
+			if(path.EndsWith(mixedSlashEnding))
 			{
-                path = path.Remove(path.Length - 2);
+                path = path.Remove(path.Length - mixedSlashEnding.Length);
 			}
 			else if (path.EndsWith("\\") || path.EndsWith("/"))
             {

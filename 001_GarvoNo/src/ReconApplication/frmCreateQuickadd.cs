@@ -121,9 +121,9 @@ namespace ReconApplication
             // The login window's X centres it on this one. For example, this window 400 wide and
             // the login window 300 wide gives X = this.X + 200 - 150, 50 pixels right of this
             // window's left edge.
-            mainWindowWidthDividedByTwo = _frmLoginWindowInstance.Size.Width / 2;
-            loginWindowWidthDividedByTwo = this.Size.Width /2;
-            _frmLoginWindowInstance.Location = new System.Drawing.Point(this.Location.X + loginWindowWidthDividedByTwo - mainWindowWidthDividedByTwo, this.Location.Y + 80);
+            loginWindowWidthDividedByTwo = _frmLoginWindowInstance.Size.Width / 2;
+            mainWindowWidthDividedByTwo = this.Size.Width /2;
+            _frmLoginWindowInstance.Location = new System.Drawing.Point(this.Location.X + mainWindowWidthDividedByTwo - loginWindowWidthDividedByTwo, this.Location.Y + 80);
 
             // Reset so that a success in an earlier call does not skip the login window.
             _isAuthenticated = false;
@@ -346,38 +346,38 @@ namespace ReconApplication
                 // Rows are found by their placeholder Target, so the update only matches a package
                 // whose placeholders are still in place. The ? is filled from field 1 of the
                 // record.
-                string query = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='createConfArgs'";
-                view = db.OpenView(query);
+                string confQuery = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='createConfArgs'";
+                view = db.OpenView(confQuery);
                 Record confRecord = installer.CreateRecord(1);
                 confRecord.set_StringData(1, customActionCreateConfArgs);
                 view.Execute(confRecord);
 
                 // Set Custom Action to enroll the machine.
                 string customActionEnrollArgs = "enroll -invitation " + invitationCode;
-                string query2 = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='enrollArgs'";
+                string enrollQuery = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='enrollArgs'";
                 view.Close();
                 Marshal.FinalReleaseComObject(view);
-                view = db.OpenView(query2);
+                view = db.OpenView(enrollQuery);
                 Record enrollRecord = installer.CreateRecord(1);
                 enrollRecord.set_StringData(1, customActionEnrollArgs);
                 view.Execute(enrollRecord);
 
                 // Set the Custom Action for Scheduling.
-                string query3;
+                string scheduleQuery;
                 // An empty schedule removes the schedule custom action instead of leaving the
                 // placeholder text as its target.
                 string schedulingArgs = frmCreateSchedule.getSchedulingArguments();
                 if (schedulingArgs != "")
                 {
-                    query3 = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='createScheduleArgs'";
+                    scheduleQuery = "UPDATE `CustomAction` SET `Target`=? WHERE `Target`='createScheduleArgs'";
                 }
                 else
                 {
-                    query3 = "DELETE FROM `CustomAction` WHERE `Target`='createScheduleArgs'";
+                    scheduleQuery = "DELETE FROM `CustomAction` WHERE `Target`='createScheduleArgs'";
                 }
                 view.Close();
                 Marshal.FinalReleaseComObject(view);
-                view = db.OpenView(query3);
+                view = db.OpenView(scheduleQuery);
                 // Created even for the DELETE, which has no parameter, so the same Execute and
                 // ClearData calls serve both cases.
                 Record scheduleRecord = installer.CreateRecord(1);

@@ -77,18 +77,19 @@ namespace ReconApplication
         private void btnSave_Click(object sender, EventArgs e)
         {
             String cyvoriaSetting = "";
-            String savedDirSetting = "";
-            String sqlSetting = "";
-            string devGroupSetting = "";
-            string deviceTypeSetting = "";
+            String remoteActionLimitSetting = "";
+            String wmiTimeOutSetting = "";
+            string installationMethodSetting = "";
+            string uncLimitSetting = "";
             bool allowInvalidCertSetting = false;
 
             cyvoriaSetting = this.txtServerLocation.Text;
             allowInvalidCertSetting = this.chkAllowInvalidCert.Checked;
 
-            // Only the server address and certificate flag come from this dialog. The directory,
-            // SQL, device type and group arguments are always passed as empty strings.
-            ReconPreferences.gatherReconPreferences(cyvoriaSetting, savedDirSetting, sqlSetting, deviceTypeSetting, devGroupSetting, allowInvalidCertSetting);
+            // Only the server address and certificate flag come from this dialog. The remote
+            // action limit, WMI timeout, UNC limit and installation method are always passed as
+            // empty strings.
+            ReconPreferences.gatherReconPreferences(cyvoriaSetting, remoteActionLimitSetting, wmiTimeOutSetting, uncLimitSetting, installationMethodSetting, allowInvalidCertSetting);
             ReconPreferences.writePreferenceFile(true);
 
             Close();
