@@ -169,7 +169,7 @@ namespace ReconApplication
             return this.appleCareID;
         }
 
-        public string getOSApleCareID()
+        public string getOSAppleCareID()
         {
             return this.osAppleCareID;
         }

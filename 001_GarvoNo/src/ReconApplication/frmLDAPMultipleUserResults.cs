@@ -26,8 +26,6 @@ namespace ReconApplication
 
         private void frmLDAPMultipleUserResults_Load(object sender, EventArgs e)
         {
-            int i = 0;
-
             // This counts every user element in the document, nested ones included.
             lblInstructions.Text = "There were " + xmlDocLdapUsers.GetElementsByTagName("user").Count + " matches to your query. Please choose the user you want.";
 
@@ -36,16 +34,16 @@ namespace ReconApplication
                 xmlLDAPUser = node as XmlElement;
                 // Each lookup takes the first matching descendant of this user element. A user
                 // missing any of the ten tags leaves a null here, and InnerText then throws.
-                xmlLDAPserverID = (XmlElement)xmlLDAPUser.GetElementsByTagName("ldapServerID")[i];
-                xmlUserUID = (XmlElement)xmlLDAPUser.GetElementsByTagName("uid")[i];
-                xmlUserUsername = (XmlElement)xmlLDAPUser.GetElementsByTagName("username")[i];
-                xmlRealname = (XmlElement)xmlLDAPUser.GetElementsByTagName("realname")[i];
-                xmlUserEmail = (XmlElement)xmlLDAPUser.GetElementsByTagName("email")[i];
-                xmlUserPhone = (XmlElement)xmlLDAPUser.GetElementsByTagName("phone")[i];
-                xmlUserPosition = (XmlElement)xmlLDAPUser.GetElementsByTagName("position")[i];
-                xmlUserRoom = (XmlElement)xmlLDAPUser.GetElementsByTagName("room")[i];
-                xmlUserBuilding = (XmlElement)xmlLDAPUser.GetElementsByTagName("building")[i];
-                xmlUserDepartment = (XmlElement)xmlLDAPUser.GetElementsByTagName("department")[i];
+                xmlLDAPserverID = (XmlElement)xmlLDAPUser.GetElementsByTagName("ldapServerID")[0];
+                xmlUserUID = (XmlElement)xmlLDAPUser.GetElementsByTagName("uid")[0];
+                xmlUserUsername = (XmlElement)xmlLDAPUser.GetElementsByTagName("username")[0];
+                xmlRealname = (XmlElement)xmlLDAPUser.GetElementsByTagName("realname")[0];
+                xmlUserEmail = (XmlElement)xmlLDAPUser.GetElementsByTagName("email")[0];
+                xmlUserPhone = (XmlElement)xmlLDAPUser.GetElementsByTagName("phone")[0];
+                xmlUserPosition = (XmlElement)xmlLDAPUser.GetElementsByTagName("position")[0];
+                xmlUserRoom = (XmlElement)xmlLDAPUser.GetElementsByTagName("room")[0];
+                xmlUserBuilding = (XmlElement)xmlLDAPUser.GetElementsByTagName("building")[0];
+                xmlUserDepartment = (XmlElement)xmlLDAPUser.GetElementsByTagName("department")[0];
                 // The order of values here sets the column indices that returnSelectedUser reads
                 // back, for example room at 7 and department at 9.
                 dgvLDAPUserResults.Rows.Add(new[] { xmlLDAPserverID.InnerText, xmlUserUID.InnerText, xmlUserUsername.InnerText, xmlRealname.InnerText, xmlUserPhone.InnerText, xmlUserEmail.InnerText, xmlUserPosition.InnerText, xmlUserRoom.InnerText, xmlUserBuilding.InnerText, xmlUserDepartment.InnerText });

@@ -10,8 +10,7 @@ namespace ReconApplication.SharedClasses
         /// </summary>
         public static string GetBase64EncodedString(string stringToEncode)
         {
-            var b2 = Encoding.UTF8.GetBytes(stringToEncode);
-            return Convert.ToBase64String(b2);
+            return Convert.ToBase64String(Encoding.UTF8.GetBytes(stringToEncode));
         }
     } // end internal class Base64Encoder
 } // end namespace ReconApplication.SharedClasses

@@ -8,7 +8,7 @@ namespace ReconApplication.SharedClasses
         {
             if (cyvoriaUrl.EndsWith("/"))
             {
-                return cyvoriaUrl = cyvoriaUrl.Substring(0, cyvoriaUrl.Length - 1);
+                return cyvoriaUrl.Substring(0, cyvoriaUrl.Length - 1);
             }
             else
             {

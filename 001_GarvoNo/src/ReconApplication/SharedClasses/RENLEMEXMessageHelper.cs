@@ -13,16 +13,14 @@ namespace ReconApplication.SharedClasses
             messageObject.application = GarvoNo.RENLEMEXApp.comjamfsoftwarereconwin;
             messageObject.messageTimestamp = System.DateTime.Now.ToFileTimeUtc();
 
-            GarvoNo.RequestContent request_content = new GarvoNo.RequestContent();
-            request_content.uuid = WMIQueryForUUID.GetSystemUUID();
-            request_content.status = null;
-            request_content.commandType = (GarvoNo.CommandType)command;
-            request_content.commandData = new GarvoNo.RequestCommandData { Item = request };
-
-            GarvoNo.Content messageContent = request_content as GarvoNo.Content;
+            GarvoNo.RequestContent requestContent = new GarvoNo.RequestContent();
+            requestContent.uuid = WMIQueryForUUID.GetSystemUUID();
+            requestContent.status = null;
+            requestContent.commandType = (GarvoNo.CommandType)command;
+            requestContent.commandData = new GarvoNo.RequestCommandData { Item = request };
 
             messageObject.content = new GarvoNo.Content[1];
-            messageObject.content[0] = messageContent;
+            messageObject.content[0] = requestContent;
 
             return messageObject;
         }

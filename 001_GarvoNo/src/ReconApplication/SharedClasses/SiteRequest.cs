@@ -36,8 +36,7 @@ namespace ReconApplication.SharedClasses
             WebRequest webrequest = WebRequestsHelper.SetupRequest(ReconPreferences.getCyvoriaURL(), cyvoriaUsername, cyvoriaPasswordHash, headers, "POST");
             string postData = WebRequestsHelper.SerializePostData(message);
             webrequest = WebRequestsHelper.SendRequest(postData, webrequest);
-            ClientSitePrivilegesResponse response = GetClientSitePrivilegesResponse(webrequest);
-            return response;
+            return GetClientSitePrivilegesResponse(webrequest);
         }
 
         private static ClientSitePrivilegesResponse GetClientSitePrivilegesResponse(WebRequest webrequest)
@@ -48,9 +47,7 @@ namespace ReconApplication.SharedClasses
                 throw new System.IO.InvalidDataException("The message content is the wrong type (" + response.commandData.Item.GetType() + ")");
             }
             // un-box the response.
-            ClientSitePrivilegesResponse ret = (ClientSitePrivilegesResponse)response.commandData.Item;
-
-            return ret;
+            return (ClientSitePrivilegesResponse)response.commandData.Item;
         }
 
     }

@@ -23,7 +23,7 @@ namespace ReconApplication.SharedClasses
 			request.Credentials = new NetworkCredential(cyvoriaUsername, ReconEncryption.decryptPassword(false, cyvoriaPasswordHash));
 			if (ReconPreferences.getAllowInvalidCert())
 			{
-				((HttpWebRequest)request).ServerCertificateValidationCallback = (object sender1, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return true; };
+				((HttpWebRequest)request).ServerCertificateValidationCallback = (object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return true; };
 				request.AuthenticationLevel = System.Net.Security.AuthenticationLevel.None;
 			}
 			request.Method = method;
@@ -43,7 +43,7 @@ namespace ReconApplication.SharedClasses
 			request.Credentials = new NetworkCredential(cyvoriaUsername, ReconEncryption.decryptPassword(false, cyvoriaPasswordHash));
 			if (ReconPreferences.getAllowInvalidCert())
 			{
-				((HttpWebRequest)request).ServerCertificateValidationCallback = (object sender1, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return true; };
+				((HttpWebRequest)request).ServerCertificateValidationCallback = (object sender, X509Certificate certificate, X509Chain chain, SslPolicyErrors sslPolicyErrors) => { return true; };
 				request.AuthenticationLevel = System.Net.Security.AuthenticationLevel.None;
 			}
 			request.Method = method;
