@@ -127,9 +127,9 @@ namespace renlemex.GarvoNo
                     dataFromFile.Add(sr.ReadLine());
                 }
             }
-            foreach (String tmp in dataFromFile)
+            foreach (String line in dataFromFile)
             {
-                String macString = tmp.Trim();
+                String macString = line.Trim();
                 // Dots become colons so dotted entries compare equal to the colon form built for
                 // live adapters.
                 macString = macString.Replace(".", ":");

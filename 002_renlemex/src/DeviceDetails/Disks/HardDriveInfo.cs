@@ -61,7 +61,7 @@ using System.Management;
 
             PopulateSMARTStatusList(SMARTStatusCollection);
             ProcessReturnCollection(DiskDriveCollection);
-            foreach (ManagementObject SMART_Enum in SMARTStatusList) SMART_Enum.Dispose();
+            foreach (ManagementObject smartInstance in SMARTStatusList) smartInstance.Dispose();
             SMARTStatusCollection.Dispose();
             DiskDriveCollection.Dispose();
 
@@ -100,16 +100,16 @@ using System.Management;
 
         private void ProcessPNPDeviceIDInfo(ManagementObject wmi_HD)
         {
-            string DiskName = wmi_HD["PNPDeviceID"].ToString();
+            string pnpDeviceId = wmi_HD["PNPDeviceID"].ToString();
 
             if (IsSMARTStatusSupported)
             {
-                foreach (ManagementObject SMART_Enum in SMARTStatusList)
+                foreach (ManagementObject smartInstance in SMARTStatusList)
                 {
-                    string instanceName = SMART_Enum["InstanceName"].ToString().ToUpper();
-                    if (DiskName.ToUpper().Contains(instanceName.Substring(0, Math.Min(40, instanceName.Length))))
+                    string instanceName = smartInstance["InstanceName"].ToString().ToUpper();
+                    if (pnpDeviceId.ToUpper().Contains(instanceName.Substring(0, Math.Min(40, instanceName.Length))))
                     {
-                        if (SMART_Enum["PredictFailure"].ToString().ToUpper().Equals("FALSE"))
+                        if (smartInstance["PredictFailure"].ToString().ToUpper().Equals("FALSE"))
                         {
                             disk.smartStatus = ("Verified healthy disks");
                         }
@@ -188,9 +188,9 @@ using System.Management;
         {
             try
             {
-                foreach (ManagementObject enum_SMART in SMARTStatusCollection)
+                foreach (ManagementObject smartInstance in SMARTStatusCollection)
                 {
-                    SMARTStatusList.Add(enum_SMART);
+                    SMARTStatusList.Add(smartInstance);
                 }
             }
             catch (ManagementException)

@@ -43,18 +43,18 @@ namespace renlemex.DeviceDetails.Disks
 
         public PartitionInformation()
         {
-            IntializePartitionInfo();
+            InitializePartitionInfo();
             RunQueries();
         }
 
         public PartitionInformation(bool runQueries)
         {
-            IntializePartitionInfo();
+            InitializePartitionInfo();
             if (runQueries)
                 RunQueries();
         }
 
-        private void IntializePartitionInfo()
+        private void InitializePartitionInfo()
         {
             ConvertSize = new ManageSizeInfo();
             TotalSpace = 0;

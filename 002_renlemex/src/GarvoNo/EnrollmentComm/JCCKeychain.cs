@@ -16,10 +16,10 @@ namespace renlemex.GarvoNo.EnrollmentComm
 
         public JCCKeychain()
         {
-            IntializeContainer();
+            InitializeContainer();
         }
 
-        private void IntializeContainer()
+        private void InitializeContainer()
         {
             _cp = new CspParameters
                       {
