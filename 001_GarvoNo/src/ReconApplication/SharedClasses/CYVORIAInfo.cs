@@ -26,11 +26,6 @@ namespace ReconApplication.SharedClasses
             get { return ReconPreferences.getAllowInvalidCert(); }
         }
 
-        public static bool getAllowInvalidCertificate()
-        {
-            return allowInvalidCert;
-        }
-
         public static string getCYVORIAUsername()
         {
             return cyvoriaUsername;

@@ -51,7 +51,7 @@ namespace ReconApplication.SharedClasses
             postReq.Append("</computer_invitation>\n");
             string cyvoriaURL = ReconApplication.SharedClasses.CYVORIAUrlManipulation.RemoveEndingSlash(ReconPreferences.getCyvoriaURL());
             string cyvoriaUserPassword = ReconApplication.ReconEncryption.decryptPassword(false, passwordHash);
-            bool allowInvalidCert = ReconApplication.SharedClasses.CYVORIAInfo.getAllowInvalidCertificate();
+            bool allowInvalidCert = ReconApplication.SharedClasses.CYVORIAInfo.allowInvalidCert;
             string postURL = cyvoriaURL + @"/CYVORIAResource/computerinvitations/id/0";
             Uri uri = new Uri(postURL);
             WebRequest req = WebRequest.Create(uri);
